@@ -20,7 +20,7 @@ namespace AccImportExport
 		#endregion
 		
 		public JalvarexDataDataContext() : 
-				base(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString, mappingSource)
+				base(global::AccImportExport.Properties.Settings.Connect(global::AccImportExport.Properties.Settings.Default.NewDataSQLConnectionString), mappingSource)
 		{
 			OnCreated();
 		}

@@ -24,11 +24,11 @@ namespace AccImportExport
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 		
 		/// <summary>
-		/// The connection string comes from the application settings of the melvinix project.
+		/// The connection string comes from the application settings (App.config).
 		/// Changing that setting retargets every context built with this constructor.
 		/// </summary>
 		public DataClasses1DataContext() : 
-				base(global::melvinix.Properties.Settings.Default.EARSConnectionString, mappingSource)
+				base(global::AccImportExport.Properties.Settings.Connect(global::AccImportExport.Properties.Settings.Default.EARSConnectionString), mappingSource)
 		{
 		}
 		

@@ -1,13 +1,15 @@
-using ACCCustomers;
-using ACCSuppliers;
-using MelvinixDataLib;
+using static AccImportExport.Classes.ACCCustomers;
+using static AccImportExport.Classes.ACCSuppliers;
+using FeroxDataLib;
+using LINQDataContext = FeroxDataLib.FeroxDataContext;
+using MelvinixDataContext = FeroxDataLib.FeroxDataContext;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace AccImportExport.Classes
 {
-    public static class MelvinixClass
+    public static class FeroxClass
     {
         public static List<Division> GetDivisionList()
         {

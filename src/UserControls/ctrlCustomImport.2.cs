@@ -1,10 +1,7 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using MelvinixDataAccess;
 using DevExpress.Spreadsheet;
-using System.Diagnostics.Eventing.Reader;
-using MelvinixCore.Controls;
 
 namespace AccImportExport.UserControls
 {

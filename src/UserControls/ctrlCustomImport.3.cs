@@ -1,12 +1,10 @@
 using AccImportExport.Classes;
-using AccImportExport.Classes.ACCCustomer;
-using AccImportExport.Classes.ACCInventory;
-using AccImportExport.Classes.ACCSupplier;
+using static AccImportExport.Classes.ACCCustomers;
+using static AccImportExport.Classes.ACCInventory;
+using static AccImportExport.Classes.ACCSuppliers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraSpreadsheet.API;
 using FeroxAccount.Classes.TaxTypes;
 using System;
 using System.ComponentModel;

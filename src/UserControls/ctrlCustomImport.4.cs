@@ -1,21 +1,13 @@
 using System;
 using System.Windows.Forms;
-using AccImportExport.Classes.ACCCustomers;
-using AccImportExport.Classes.ACCInventory;
-using AccImportExport.Classes.ACCSuppliers;
-using DevExpress.BonusSkins;
-using DevExpress.Skins;
+using static AccImportExport.Classes.ACCCustomers;
+using static AccImportExport.Classes.ACCInventory;
+using static AccImportExport.Classes.ACCSuppliers;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Melvinix;
-using MelvinixDataAccessLib;
-using MelvinixDataAccessLib.General.Utilities.AccNet;
-using MelvinixWinFormsLib;
 
 namespace AccImportExport.UserControls
 {

@@ -4,15 +4,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using AccImportExport.Classes.ACCInventory;
+using static AccImportExport.Classes.ACCInventory;
 using AccImportExport.Classes;
 using AccImportExport.Properties;
 using DevExpress.XtraEditors;
 #endregion
 
-using BL;
-using AccImportExport.Classes.ACCCustomers;
-using AccImportExport.Classes.ACCSuppliers;
+using static AccImportExport.Classes.ACCCustomers;
+using static AccImportExport.Classes.ACCSuppliers;
 
 using Convert = System.Convert;
 
@@ -21,16 +20,6 @@ namespace AccImportExport.UserControls
 	public partial class ctrlCustomImport : DevExpress.XtraEditors.XtraUserControl
 	{
 		#region Variables
-		/// <summary>
-		/// Identifies which list the shared load worker fills and which result tab is shown once it
-		/// completes.
-		/// </summary>
-		private enum SelectOption
-		{
-			Inventory,
-			Customers,
-			Suppliers
-		};
 		#endregion
 
         #region Load | bgW

@@ -5,9 +5,10 @@ using System;
 using System.Globalization;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using AccImportExport.Classes.ACCSuppliers;
-using AccImportExport.Classes.ACCCustomers;
-using MelvinixDataLib;
+using static AccImportExport.Classes.ACCSuppliers;
+using static AccImportExport.Classes.ACCCustomers;
+using FeroxDataLib;
+using MelvinixClass = AccImportExport.Classes.FeroxClass;
 #endregion
 
 namespace AccImportExport.UserControls

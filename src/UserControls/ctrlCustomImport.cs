@@ -1,8 +1,6 @@
 using AccImportExport.Classes;
-using AccImportExport.Classes.ACCCustomers;
+using static AccImportExport.Classes.ACCCustomers;
 using DevExpress.Spreadsheet;
-using MelvinixAccount.Classes;
-using MelvinixAccount.Wrappers;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -17,7 +15,7 @@ namespace AccImportExport.UserControls
         List<Division> DivList = new List<Division>();
         List<AccImportExport.Classes.ACCInventory.InventoryCustom> InventoryList = new List<AccImportExport.Classes.ACCInventory.InventoryCustom>();
         List<TaxTypes> TT = new List<TaxTypes>();
-        List<MelvinixAccount.Classes.TaxTypes.TaxType> TaxTypeList = new List<MelvinixAccount.Classes.TaxTypes.TaxType>();
+        List<FeroxAccount.Classes.TaxTypes.TaxType> TaxTypeList = new List<FeroxAccount.Classes.TaxTypes.TaxType>();
         ctrlInventoryExcelSelect InvControl = new ctrlInventoryExcelSelect();
 
         List<CustomerCustomList> CustomerList = new List<CustomerCustomList>();

@@ -1,20 +1,14 @@
 using AccImportExport.Classes;
-using AccImportExport.Classes.Export;
 using AccImportExport.Properties;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Model;
 using FeroxAccount;
-using FeroxAccount.DataModels;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using static AccImportExport.ChartReportViewer;
-using static AccImportExport.UserControls.uctrlTransactionView;
 
 namespace AccImportExport.UserControls
 {

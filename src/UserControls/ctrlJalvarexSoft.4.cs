@@ -7,16 +7,13 @@ namespace AccImportExport.UserControls
     using System.Linq;
     using System.Windows.Forms;
     using AccImportExport;
-    using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraGrid;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using ferox;
     using AccImportExport.Classes;
-    using DevExpress.Office.History;
     using DevExpress.XtraWaitForm;
-    using DevExpress.LookAndFeel;
 
     public partial class ctrlJalvarexSoft : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Melvinix.Sage;
 using DevExpress.XtraEditors;
-using AccAdmin;
-using DevExpress.XtraBars.Alerter;
-using MelvinixData;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraSpreadsheet;
 
 namespace AccImportExport.UserControls

@@ -11,7 +11,6 @@ namespace AccImportExport.UserControls
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Repository;
     using System.ComponentModel;
     
     #endregion
@@ -19,19 +18,6 @@ namespace AccImportExport.UserControls
     public partial class ctrlJalvarexSoft : DevExpress.XtraEditors.XtraUserControl
     {
         #region Wizard
-
-        public enum InvoiceType
-        {
-            Current,
-            Archived
-        };
-
-        public enum SelectedMenu
-        {
-            Invoice, 
-            CustPayments,
-            Firearms
-        };
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {

@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.Spreadsheet;
-using DevExpress.Utils;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using AccImportExport.Classes;
-using melvinix;
-using MelvinixDataLib;
-using MelvinixAccount;
+using FeroxDataLib;
 
 //Internal Classes
-using static AccImportExport.Classes.MelvinixClass;
+using static AccImportExport.Classes.FeroxClass;
 
 
 namespace AccImportExport.UserControls
@@ -106,7 +101,7 @@ namespace AccImportExport.UserControls
         /// and threading rules as CDB. Changes are written only when SubmitChanges is called on
         /// this context. Entities loaded through CDB are not tracked here.
         /// </summary>
-        private MelvinixDataLib.MelvinixDataContext FDB = new MelvinixDataLib.MelvinixDataContext();
+        private FeroxDataLib.FeroxDataContext FDB = new FeroxDataLib.FeroxDataContext();
         /// <summary>
         /// Each of these lists starts empty rather than null. Grids and binding sources can then be
         /// attached, and Count read, before anything has been loaded.
@@ -392,7 +387,7 @@ namespace AccImportExport.UserControls
             // The division list is queried when the control loads, not in the constructor. The
             // result replaces the empty list the field started with. Code that reads DivList
             // before Load fires sees an empty list, not null.
-            DivList = Classes.MelvinixClass.GetDivisionList();
+            DivList = Classes.FeroxClass.GetDivisionList();
             // The list goes into the binding source first, and the lookup is then bound to that
             // source. This way the lookup edit and any other control bound to bsDivision share one
             // current item. Binding the lookup straight to the list would bypass bsDivision.
