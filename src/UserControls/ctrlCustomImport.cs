@@ -1,6 +1,7 @@
 using AccImportExport.Classes;
 using static AccImportExport.Classes.ACCCustomers;
 using DevExpress.Spreadsheet;
+using FeroxDataLib;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

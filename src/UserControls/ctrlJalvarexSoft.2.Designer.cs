@@ -2550,7 +2550,7 @@ namespace AccImportExport.UserControls
             // 
             // bsDivision
             // 
-            this.bsDivision.DataSource = typeof(Division);
+            this.bsDivision.DataSource = typeof(FeroxDataLib.Division);
             // 
             // bgwCustDebtNotes
             // 
