@@ -51,13 +51,12 @@ namespace DevExpress.Utils
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Combo }
-    public class EditorButton { public EditorButton(ButtonPredefines kind) { Kind = kind; } public ButtonPredefines Kind { get; } }
-    public class LookUpColumnInfo { public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; } public string FieldName { get; } public string Caption { get; } }
+    public class EditorButton { public EditorButton(ButtonPredefines kind) { } }
+    public class LookUpColumnInfo { public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; } internal string FieldName { get; } }
     public class RadioGroupItem
     {
-        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
+        public RadioGroupItem(object value, string description) { Description = description; }
+        internal string Description { get; }
         public override string ToString() => Description;
     }
 }
@@ -178,11 +177,10 @@ namespace DevExpress.XtraEditors
         object editValue; bool syncing;
         public LookUpEdit() { DropDownStyle = ComboBoxStyle.DropDownList; Properties.Changed = Bind; }
         public RepositoryItemLookUpEdit Properties { get; } = new RepositoryItemLookUpEdit();
-        public event EventHandler EditValueChanged;
         public object EditValue
         {
             get => editValue;
-            set { if (Equals(editValue, value)) return; editValue = value; Sync(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { editValue = value; Sync(); }
         }
         void Bind()
         {

@@ -46,7 +46,7 @@ namespace DevExpress.XtraBars.Navigation
             bool group = el.Style == ElementStyle.Group && el.Elements.Count > 0;
             if (el.HeaderVisible)
             {
-                var b = new Button { Text = el.Text, Image = el.Image, Height = ItemHeight, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText, Margin = new Padding(3 + 16 * depth, 1, 3, 1), Tag = el };
+                var b = new Button { Text = el.Text, UseMnemonic = false, Image = el.Image, Height = ItemHeight, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText, Margin = new Padding(3 + 16 * depth, 1, 3, 1), Tag = el };
                 if (group) b.Font = new Font(b.Font, FontStyle.Bold);
                 b.Width = ClientSize.Width - b.Margin.Horizontal;
                 b.Click += (s, e) => el.PerformClick();

@@ -29,7 +29,6 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(string text) => string.IsNullOrEmpty(text) ? Empty : new CellValue(text);
         public static implicit operator CellValue(double number) => new CellValue(number);
         public static implicit operator CellValue(bool flag) => new CellValue(flag);
-        public static implicit operator CellValue(DateTime date) => new CellValue(date);
         public override string ToString() => Convert.ToString(value, CultureInfo.CurrentCulture) ?? "";
 
         // A value as ExcelDataReader gives it; a CSV field that reads as a number becomes a number.
@@ -38,11 +37,10 @@ namespace DevExpress.Spreadsheet
             switch (v)
             {
                 case null: case DBNull _: return Empty;
-                case string s: return csv && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? d : (CellValue)s;
-                case bool b: return b;
-                case DateTime t: return t;
-                case TimeSpan span: return span.TotalDays;
-                default: return Convert.ToDouble(v, CultureInfo.InvariantCulture);
+                case string s: return s.Length == 0 ? Empty : new CellValue(csv && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? d : (object)s);
+                case bool _: case DateTime _: return new CellValue(v);
+                case TimeSpan span: return new CellValue(span.TotalDays);
+                default: return new CellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture));
             }
         }
     }
@@ -86,7 +84,6 @@ namespace DevExpress.Spreadsheet
         // The cells from the first to the last that hold data.
         public Range GetUsedRange() => used;
         internal CellValue Cell(int row, int column) => row >= 0 && row < rows.Count && column >= 0 && column < rows[row].Length ? rows[row][column] : CellValue.Empty;
-        public override string ToString() => Name;
     }
 
     public class WorksheetCollection : List<Worksheet>
