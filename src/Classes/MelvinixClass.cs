@@ -691,9 +691,10 @@ namespace AccImportExport.Classes
             {
                 using (MelvinixDataContext dc = new MelvinixDataContext())
                 {
-                    // Only the argument is trimmed. The stored IdCoNo must equal it exactly, with
-                    // no extra spaces.
-                    var cust = dc.Customers.Where(C => C.IdCoNo == IDNumber.Trim()).FirstOrDefault();
+                    // Only the argument is trimmed. A customer is found when its stored IdCoNo or
+                    // its customer number equals it exactly, with no extra spaces: the legacy and
+                    // register imports pass the number they store as CustomerNumber.
+                    var cust = dc.Customers.Where(C => C.IdCoNo == IDNumber.Trim() || C.CustomerNumber == IDNumber.Trim()).FirstOrDefault();
                     if (cust != null)
                     {
                         isin = true;

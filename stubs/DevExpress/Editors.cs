@@ -108,10 +108,8 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        // Tests may set Answer to reply in place of the user; otherwise the user is asked.
-        public static Func<string, DialogResult> Answer;
-        public static DialogResult Show(string text) => Answer?.Invoke(text) ?? MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Answer?.Invoke(text) ?? MessageBox.Show(text, caption, buttons, icon);
+        public static DialogResult Show(string text) => MessageBox.Show(text);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 
     public class SimpleButton : Button { }

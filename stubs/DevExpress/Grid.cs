@@ -45,7 +45,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ItemList<GridColumn> Columns { get; } = new ItemList<GridColumn>();
         public Looks OptionsView => optionsView ?? (optionsView = new Looks());
         // The number of rows the grid's data source holds.
-        public int RowCount => GridControl?.DataSource is BindingSource b ? b.Count : GridControl?.DataSource is IList l ? l.Count : 0;
         internal void Changed() { foreach (var c in Columns) c.View = this; GridControl?.Changed(this); }
     }
 }
