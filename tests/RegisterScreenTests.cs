@@ -1,0 +1,66 @@
+using AccImportExport.UserControls;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace AccImportExport.Tests
+{
+    /// <summary>The dealer register screen: its menus load the register, Import writes the books.</summary>
+    public class RegisterScreenTests
+    {
+        static ctrlEARS Open()
+        {
+            Db.ResetBooks();
+            Db.Load("ears.sql");
+            return Ui.Show(new ctrlEARS());
+        }
+
+        static void Choose(ctrlEARS screen, string menu) => Ui.Get<AccordionControlElement>(screen, menu).PerformClick();
+
+        static void Import(ctrlEARS screen)
+        {
+            var button = Ui.Get<SimpleButton>(screen, "btnEARSImport");
+            Ui.ClickAndAnswerYes(button);
+            Ui.WaitFor(() => button.Enabled);
+        }
+
+        [Fact]
+        public void ThirdPartiesBecomeCustomersAndDealersSuppliersOnce()
+        {
+            var screen = Open();
+            Choose(screen, "aceCutomersSupp");
+            Import(screen);
+            Assert.Equal("11,13", Db.Scalar("SELECT GROUP_CONCAT(CustomerNumber ORDER BY CustomerNumber) FROM Customer"));
+            Assert.Equal("8001015009087", Db.Scalar("SELECT IdCoNo FROM Customer WHERE CustomerNumber = '11'"));
+            Assert.Equal("Arms Traders FD/123", Db.Scalar("SELECT CONCAT(SupplierName, ' ', FARLicense) FROM Supplier WHERE SupplierNumber = '12'"));
+            // A third party added to the register is imported next time; those already in the books are skipped.
+            Db.Run("INSERT INTO EARS.ThirdParty (Thirdparty_id, ThirdpartyNameOrSurname, ThirdpartyDealer, ThirdpartyDelete, ThirdpartyForeign, ThirdpartyCantDelete) VALUES (14, 'Botha', 0, 0, 0, 0)");
+            Choose(screen, "aceCutomersSupp");
+            Import(screen);
+            Assert.Equal("11,13,14", Db.Scalar("SELECT GROUP_CONCAT(CustomerNumber ORDER BY CustomerNumber) FROM Customer"));
+            Assert.Equal("1", Db.Scalar("SELECT COUNT(*) FROM Supplier"));
+        }
+
+        [Fact]
+        public void FirearmsAreRegisteredWithSerialsAndExistingOnesGetTheirDateUpdated()
+        {
+            var screen = Open();
+            Choose(screen, "aceCutomersSupp");
+            Choose(screen, "aceFirearms");
+            Import(screen);
+            // The ammunition row is skipped; the sold rifle is dispatched to its receiver and linked to its invoice.
+            Assert.Equal("S100 Rifle Musgrave .308 MS1234 1 0 Arms Traders ||S101 Pistol Vektor 9mm VK5678 0 1 Arms Traders Venter",
+                Db.Run("SELECT CONCAT_WS(' ', REG, TYPE, MODEL, CALIBRE, SERNUM, OnHand, Dispatched, NAME, RecName) FROM Ferox.FIREARMSALL ORDER BY REG").Replace("\n", "||"));
+            Assert.Equal("GRV DISPATCHED", Db.Scalar("SELECT GROUP_CONCAT(Objecttype ORDER BY PartNumber SEPARATOR ' ') FROM InventorySerialNumber"));
+            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM SerialTransaction"));
+            Assert.Equal("INV9 S101 VK5678", Db.Scalar("SELECT CONCAT_WS(' ', s.InvoiceNumber, s.PartNumber, s.SerialNumber) FROM InvoiceSerial s JOIN FIREARMSALL f ON f.ID = s.FARegID"));
+            // Importing again adds nothing; a changed date in the register is written to the existing row.
+            Db.Run("UPDATE EARS.Stock SET Date_in = '2024-02-09' WHERE Stock_code = 'S100'");
+            Choose(screen, "aceFirearms");
+            Import(screen);
+            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM FIREARMSALL"));
+            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM InventorySerialNumber"));
+            Assert.Equal(new System.DateTime(2024, 2, 9).ToShortDateString(), Db.Scalar("SELECT DATE FROM FIREARMSALL WHERE REG = 'S100'"));
+        }
+    }
+}
