@@ -127,9 +127,10 @@ namespace AccImportExport.UserControls
                             // give -250. Both zero gives 0.
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit *-1 : 0;
 
-                            // Ref is passed as both the reference and the last argument, so two
-                            // rows match only if client, ref, signed amount and date all match.
-                            if (!MelvinixClass.IsCustomCustomerJournal(item.Client, item.Ref, theAmount, item.JournalDate, item.Ref))
+                            // The check reads what the insert stores: the code as description, and
+                            // the ref, so two rows match only if client, code, ref, signed amount
+                            // and date all match.
+                            if (!MelvinixClass.IsCustomCustomerJournal(item.Client, item.Code, theAmount, item.JournalDate, item.Ref))
                                 MelvinixClass.InsertCustomCustomerJournal(item);
                         }
 
@@ -203,8 +204,8 @@ namespace AccImportExport.UserControls
                             item.Reason = "Opening Balance";
                             // The supplier duplicate check uses only supplier, ref and amount,
                             // with no date. Two rows that are identical except for their date
-                            // count as one.
-                            if (!MelvinixClass.IsSupplierJournal(clientSupp, "OPBAL", credit))
+                            // count as one. The amount is negated, as the insert stores a credit.
+                            if (!MelvinixClass.IsSupplierJournal(clientSupp, "OPBAL", -credit))
                             {
                                 MelvinixClass.InsertCustomSupplierJournal(item);
 
@@ -318,7 +319,8 @@ namespace AccImportExport.UserControls
 
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0;
 
-                            if (!MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount))
+                            // The insert stores the code as the description, so the check reads it.
+                            if (!MelvinixClass.IsSupplierJournal(item.Supplier, item.Code, theAmount))
                                 MelvinixClass.InsertCustomSupplierJournal(item);
 
                             // These transaction type names are matched exactly after trimming. Any
