@@ -9,10 +9,11 @@ namespace AccImportExport.Tests
     /// <summary>The legacy system screen: a menu entry loads the grid, Import copies the rows into the books.</summary>
     public class LegacyScreenTests
     {
-        static ctrlJalvarexSoft Open(string menu)
+        static ctrlJalvarexSoft Open(string menu, string books = "")
         {
             Db.ResetBooks();
             Db.Load("kings.sql");
+            Db.Run("USE Ferox;\n" + books);
             var screen = Ui.Show(new ctrlJalvarexSoft());
             Ui.Get<AccordionControlElement>(screen, menu).PerformClick();
             return screen;
@@ -25,20 +26,153 @@ namespace AccImportExport.Tests
             Ui.WaitFor(() => button.Enabled);
         }
 
+        // Imports twice: the second run must add nothing.
+        static void ImportTwice(ctrlJalvarexSoft screen, string countQuery, string expected)
+        {
+            Import(screen);
+            Assert.Equal(expected, Db.Scalar(countQuery));
+            Import(screen);
+            Assert.Equal(expected, Db.Scalar(countQuery));
+        }
+
+        // The progress bar runs to the end of the list the branch imports.
+        static void AssertProgressReached(ctrlJalvarexSoft screen, int rows)
+        {
+            var bar = Ui.Get<ProgressBarControl>(screen, "pgbProcessList");
+            Assert.Equal(rows, bar.Properties.Maximum);
+            Assert.Equal(rows, bar.Value);
+        }
+
+        static string Rows(string sql) => Db.Run("USE Ferox;\n" + sql).Replace("\n", ",");
+
+        [Fact]
+        public void InventoryItemsGetCodesAndAWarehouseRowInTheChosenDivision()
+        {
+            var screen = Open("aceInventoryItems", "INSERT INTO Division VALUES ('BR2', TRUE, NULL);");
+            const string counts = "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM Code), '/', (SELECT COUNT(*) FROM InventoryWarehouse)) FROM Inventory";
+            screen.leDivision.EditValue = "MAIN";
+            Assert.Equal("MAIN", screen.leDivision.Text);
+            ImportTwice(screen, counts, "2/3/2");
+            Assert.Equal("A200\tAmmo\t*,R100\tRifles\tHowa", Rows("SELECT PartNumber, InventoryGroup, InventoryCategory FROM Inventory ORDER BY 1"));
+            Assert.Equal("InventoryCategory\tHowa\t,InventoryGroup\tAmmo\tMAIN,InventoryGroup\tRifles\tMAIN", Rows("SELECT CodeType, Code, CodeText FROM Code ORDER BY 1, 2"));
+            Assert.Equal("A200\tMAIN\t160,R100\tMAIN\t7200", Rows("SELECT PartNumber, WareHouse, LastReceivedCost FROM InventoryWarehouse ORDER BY 1"));
+            AssertProgressReached(screen, 2);
+            // Into another division, the items already there get that division's groups and warehouse rows.
+            screen.leDivision.EditValue = "BR2";
+            ImportTwice(screen, counts, "2/5/4");
+        }
+
         [Fact]
         public void CustomerProfilesAreImportedOnceEach()
         {
             var screen = Open("aceCustProfile");
-            Import(screen);
-            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM Customer"));
+            ImportTwice(screen, "SELECT COUNT(*) FROM Customer", "2");
             Assert.Equal("Acme Hunting", Db.Scalar("SELECT CustomerName FROM Customer WHERE CustomerNumber = 'C001'"));
-            Import(screen);
-            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM Customer"));
             // A new customer in the legacy system is added by the next import; the ones already there are skipped.
             Db.Run("INSERT INTO Kings.Customer_Master (Customer_Account_No, Customer_Code, Customer_Name, Tel_No, Fax_No, Cell_No, eMail_Address, Category_Code_1, Rep_Code, Customer_Id) VALUES ('C003', 'NEW', 'New Customer', '', '', '', '', 'A', 'R1', '')");
             Ui.Get<AccordionControlElement>(screen, "aceCustProfile").PerformClick();
             Import(screen);
             Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM Customer"));
+        }
+
+        [Fact]
+        public void InvoicesCurrentAndArchivedGetTheirLinesAndTotalsFromTheLines()
+        {
+            var screen = Open("aceInvoices");
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InvoiceLine)) FROM InvoiceHeader", "1/2");
+            AssertProgressReached(screen, 1);
+            Ui.Get<RadioGroup>(screen, "rgInvoices").SelectedIndex = 1;
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InvoiceLine)) FROM InvoiceHeader", "2/3");
+            // Inclusive is the sum of the line values, VAT the sum of the line VAT, Exclusive the difference.
+            Assert.Equal("AR1\tC002\t285.0000\t35.0000\t250.0000,IN1\tC001\t10830.0000\t1330.0000\t9500.0000",
+                Rows("SELECT InvoiceNumber, CustomerNumber, Inclusive, VAT, Exclusive FROM InvoiceHeader ORDER BY 1"));
+        }
+
+        [Fact]
+        public void CreditNotesGetTheirLinesAndAPaymentOfTheirTotal()
+        {
+            var screen = Open("aceCreditNoes", "UPDATE Division SET BranchCode = 'B1' WHERE DivCode = 'MAIN';");
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM CreditNoteLine), '/', (SELECT COUNT(*) FROM Payment)) FROM CreditNoteHeader", "1/2/1");
+            Assert.Equal("399\t49\t350", Rows("SELECT Inclusive, VAT, Exclusive FROM CreditNoteHeader"));
+            // With branches in use the payment carries the branch of the note's warehouse.
+            Assert.Equal("CN1\tC001\t399\tCredit Note\tB1", Rows("SELECT Receipt_Number, CustomerNumber, AmountDue, Payment_Type, BranchCode FROM Payment"));
+            AssertProgressReached(screen, 1);
+        }
+
+        [Fact]
+        public void DebitNotesArePostedOnceAsDebitNoteJournals()
+        {
+            var screen = Open("aceCustDebitNotes");
+            ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "2");
+            Assert.Equal("C001\tDEBIT Note\tREF-D1\t57,C001\tDEBIT Note\tREF-D1\t114", Rows("SELECT Client, JournalDesc, Reference, Amount FROM Journal ORDER BY Amount"));
+            AssertProgressReached(screen, 2);
+        }
+
+        [Fact]
+        public void CustomerJournalsAreSignedByTypeAndPostedOnce()
+        {
+            var screen = Open("aceJournals");
+            ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "5");
+            // Credits and payments are negated, adjustments keep their sign and are named by it, type 6 is passed over.
+            Assert.Equal("INV-1\tInvoice\t1000,CRN-1\tCredit\t-200,RCP-1\tPayment\t-300,ADJ-1\tCredit Adjustment\t-50,ADJ-2\tDebit Adjustment\t80",
+                Rows("SELECT Reference, JournalDesc, Amount FROM Journal ORDER BY JournalDate"));
+            AssertProgressReached(screen, 6);
+        }
+
+        [Fact]
+        public void PaymentsAfterTheLastImportedAreImportedWithTheBranchOfTheirInvoice()
+        {
+            // Branches in use: MAIN's branch code goes on receipts for invoices held in MAIN.
+            var screen = Open("aceInvoices", "UPDATE Division SET BranchCode = 'B1' WHERE DivCode = 'MAIN';");
+            Import(screen);
+            Ui.Get<AccordionControlElement>(screen, "acePayments").PerformClick();
+            ImportTwice(screen, "SELECT COUNT(*) FROM Payment", "2");
+            Assert.Equal("1\tIN1\t500\t0\tB1\t1,2\tAR1\t150\t150\tNA\t2", Rows("SELECT Receipt_Number, InvoiceNumber, AmountDue, BankTransfer, BranchCode, Loyalty FROM Payment ORDER BY 1"));
+            AssertProgressReached(screen, 2);
+            // The grid then lists only receipts after the last one imported.
+            Db.Run("INSERT INTO Kings.Cash_Receipts VALUES (3, 'C001', 'IN1', '2024-03-12', 20, 20, 0, 0, 0, 0, 'R1')");
+            Ui.Get<AccordionControlElement>(screen, "acePayments").PerformClick();
+            Assert.Equal(1, Ui.Get<System.Windows.Forms.BindingSource>(screen, "bsCashReceipt").Count);
+            Import(screen);
+            Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM Payment"));
+        }
+
+        [Fact]
+        public void SupplierProfilesAreImportedOnceWithTheirLicence()
+        {
+            var screen = Open("aceSupplierProfiles");
+            ImportTwice(screen, "SELECT COUNT(*) FROM Supplier", "2");
+            Assert.Equal("S001\tHowa Imports\t\tDL-12345,S002\tAmmo Supply\t3 Mine Rd\tNone", Rows("SELECT SupplierNumber, SupplierName, Address1, FARLicense FROM Supplier ORDER BY 1"));
+            AssertProgressReached(screen, 2);
+        }
+
+        [Fact]
+        public void GrvsGetLinesASupplierInvoiceAndAJournalOnce()
+        {
+            var screen = Open("aceGRV");
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM GRVLine), '/', (SELECT COUNT(*) FROM AccountsPayable), '/', (SELECT COUNT(*) FROM SupplierJournal)) FROM GRVHeader", "1/2/1/1");
+            // Line values include VAT at 14%: 1710 is 1500 and 210 VAT.
+            Assert.Equal("S001\t1710\t210\t1500", Rows("SELECT SupplierNumber, Inclusive, ROUND(VAT), ROUND(Exclusive) FROM GRVHeader"));
+            Assert.Equal("GRV1\tSI-77\t1710.0000", Rows("SELECT GRVNumber, SupInvNo, SupInvTotal FROM AccountsPayable"));
+            Assert.Equal("S001\tInvoice\tGRV1\t-1710", Rows("SELECT Supplier, JournalDesc, Reference, Amount FROM SupplierJournal"));
+            AssertProgressReached(screen, 1);
+        }
+
+        [Fact]
+        public void FirearmsGetARegisterRowSerialRecordsAndTheInvoiceLinkWhenSold()
+        {
+            // The supplier and the buyer are in the books first, as a user imports them before the register.
+            var screen = Open("aceSupplierProfiles");
+            Import(screen);
+            Ui.Get<AccordionControlElement>(screen, "aceCustProfile").PerformClick();
+            Import(screen);
+            Ui.Get<AccordionControlElement>(screen, "aceFASoldNotDisp").PerformClick();
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "2/2/3/1");
+            Assert.Equal("000001\tSN111\tRifle\t.308\tHowa Imports\t'2 Dock Rd'Durban\tDL-12345\t\t,000002\tsn222\tRifle\t.308\tHowa Imports\t'2 Dock Rd'Durban\tDL-12345\tAcme Hunting\t7001015009087",
+                Rows("SELECT REG, SERNUM, TYPE, CALIBRE, NAME, ADDRESS, IDNO, RecName, RecIDNo FROM FIREARMSALL ORDER BY 1"));
+            Assert.Equal("000001\tSN111\tGRV\t,000002\tSN222\tINVOICE\tIN1", Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID ORDER BY 1"));
+            Assert.Equal("IN1\tSN222\t000002", Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
+            AssertProgressReached(screen, 2);
         }
     }
 }

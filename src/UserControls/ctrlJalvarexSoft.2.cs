@@ -43,10 +43,10 @@ namespace AccImportExport.UserControls
                     if (dlgCustPay == DialogResult.Yes)
                     {
                         ppCashReceipts.Visible = true;
-                        pgbProcessList.Properties.Maximum = bsJalvarexInvoiceHeader.Count;
+                        pgbProcessList.Properties.Maximum = bsCashReceipt.Count;
                         pgbProcessList.EditValue = 0;
                         btnImportInvoice.Enabled = false;
-                        bgwProcessCustPayments.RunWorkerAsync(bsJalvarexInvoiceHeader.Count);
+                        bgwProcessCustPayments.RunWorkerAsync(bsCashReceipt.Count);
                     }
                     break;
                 case SelectedMenu.Firearms:
@@ -136,10 +136,10 @@ namespace AccImportExport.UserControls
                     if (dlgCustDebtNotes == DialogResult.Yes)
                     {
                         ppDebitNotes.Visible = true;
-                        pgbProcessList.Properties.Maximum = bsStockMaster.Count;
+                        pgbProcessList.Properties.Maximum = bsDBNJournal.Count;
                         pgbProcessList.EditValue = 0;
                         btnImportInvoice.Enabled = false;
-                        bgwCustDebtNotes.RunWorkerAsync(bsStockMaster.Count);
+                        bgwCustDebtNotes.RunWorkerAsync(bsDBNJournal.Count);
                     }
                     break;
             }

@@ -435,15 +435,15 @@ namespace AccImportExport.UserControls
                                 CounterProcess(count.ToString() + " of " + bsDebtorTransaction.Count.ToString());
                             }));
                         // The type code is mapped to the label that the duplicate check compares
-                        // against. Any code other than 1 to 4, including 6, maps to "Debit
-                        // Adjustment".
-                        string tt = Deb.Transaction_Type == "1"?  "Invoice"   :  Deb.Transaction_Type == "2"? "Credit" : Deb.Transaction_Type == "3"? "Payment" : Deb.Transaction_Type == "4"? "Credit Adjustment" : "Debit Adjustment";
+                        // against, type 4 by its sign as posted below. Any code other than 1 to 4,
+                        // including 6, maps to "Debit Adjustment".
+                        string tt = Deb.Transaction_Type == "1"?  "Invoice"   :  Deb.Transaction_Type == "2"? "Credit" : Deb.Transaction_Type == "3"? "Payment" : Deb.Transaction_Type == "4" && Deb.Transaction_Amount < 0 ? "Credit Adjustment" : "Debit Adjustment";
                             // A duplicate is identified by account, type, amount, date and
-                            // reference. This check uses the unsigned source amount, while credits
-                            // and payments are stored negated.
+                            // reference. Credits and payments are stored negated, so they are
+                            // looked for negated.
                             if (!FeroxClass.IsCustomCustomerJournal(Deb.Customer_Account_No,
                                 tt,
-                                (double)Deb.Transaction_Amount.Value,
+                                (tt == "Credit" || tt == "Payment" ? -1 : 1) * (double)Deb.Transaction_Amount.Value,
                                 Convert.ToDateTime(Deb.Transaction_Date),
                                 Deb.Transaction_Reference))
                             {

@@ -604,10 +604,10 @@ namespace AccImportExport.UserControls
                             // this same list, so it equals the number of rows.
                             CounterProcess(ic.ToString() + " of " + this.bsDBNJournal.Count.ToString());
                         });
-                        // A row counts as already posted when the customer, the "DN" type, the
+                        // A row counts as already posted when the customer, the "DEBIT Note" type, the
                         // amount, the date and the reference all match. Two lines of the same note
                         // with the same value match each other, so only the first one is posted.
-                        if (!Classes.FeroxClass.IsCustomCustomerJournal(DRCR.CustNumber, "DN", (double)DRCR.Amount, Convert.ToDateTime(DRCR.DebitNoteDate), DRCR.RefNumber))
+                        if (!Classes.FeroxClass.IsCustomCustomerJournal(DRCR.CustNumber, "DEBIT Note", (double)DRCR.Amount, Convert.ToDateTime(DRCR.DebitNoteDate), DRCR.RefNumber))
                         {
                             FeroxDataLib.FinancialDLLinq.InsertCustJournal(DRCR.CustNumber, Convert.ToDateTime(DRCR.DebitNoteDate), "DEBIT Note", DRCR.RefNumber, (double)DRCR.Amount, "", "", 0d, ferox.PubClass.PUserName, false, (System.Data.SqlClient.SqlConnection)null);
                         }
