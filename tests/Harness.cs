@@ -40,6 +40,10 @@ namespace AccImportExport.Tests
     {
         public static T Show<T>(T screen) where T : Control
         {
+            // The screens of earlier tests are closed first, and what they held is finalized here rather than while this one draws.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             var form = new Form { Width = 1280, Height = 800 };
             screen.Dock = DockStyle.Fill;
             form.Controls.Add(screen);

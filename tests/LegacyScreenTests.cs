@@ -132,7 +132,7 @@ namespace AccImportExport.Tests
             // The grid then lists only receipts after the last one imported.
             Db.Run("INSERT INTO Kings.Cash_Receipts VALUES (3, 'C001', 'IN1', '2024-03-12', 20, 20, 0, 0, 0, 0, 'R1')");
             Ui.Get<AccordionControlElement>(screen, "acePayments").PerformClick();
-            Assert.Equal(1, Ui.Get<System.Windows.Forms.BindingSource>(screen, "bsCashReceipt").Count);
+            Assert.Single(Ui.Get<System.Windows.Forms.BindingSource>(screen, "bsCashReceipt"));
             Import(screen);
             Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM Payment"));
         }

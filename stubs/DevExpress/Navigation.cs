@@ -40,7 +40,7 @@ namespace DevExpress.XtraBars.Navigation
         public void EndInit() => Rebuild();
         protected override void OnCreateControl() { base.OnCreateControl(); Rebuild(); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); foreach (Control c in Controls) c.Width = ClientSize.Width - c.Margin.Horizontal; }
-        void Rebuild() { SuspendLayout(); Controls.Clear(); foreach (var el in Elements) Add(el, 0); ResumeLayout(); }
+        void Rebuild() { SuspendLayout(); foreach (Control c in Controls.Cast<Control>().ToList()) c.Dispose(); foreach (var el in Elements) Add(el, 0); ResumeLayout(); }
         void Add(AccordionControlElement el, int depth)
         {
             bool group = el.Style == ElementStyle.Group && el.Elements.Count > 0;
