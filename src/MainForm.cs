@@ -8,7 +8,7 @@ namespace AccImportExport
     /// </summary>
     public class MainForm : Form
     {
-        public TabControl Screens = new TabControl { Dock = DockStyle.Fill };
+        private readonly TabControl Screens = new TabControl { Dock = DockStyle.Fill };
 
         public MainForm()
         {
