@@ -70,7 +70,8 @@ namespace AccImportExport.Tests
             Pump(200);
         }
 
-        // Clicks a button that asks "Continue ...?" and answers Yes in the message box, as the user would.
+        // Clicks an Import/Update button, answers Yes to its "Continue ...?" box as the user would, and waits until the
+        // screen enables the button again, which it does when its worker has finished.
         public static void ClickAndAnswerYes(Button button)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -85,6 +86,7 @@ namespace AccImportExport.Tests
             timer.Start();
             button.PerformClick();
             timer.Stop();
+            WaitFor(() => button.Enabled);
         }
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));

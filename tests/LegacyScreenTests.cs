@@ -19,12 +19,7 @@ namespace AccImportExport.Tests
             return screen;
         }
 
-        static void Import(ctrlJalvarexSoft screen)
-        {
-            var button = Ui.Get<SimpleButton>(screen, "btnImportInvoice");
-            Ui.ClickAndAnswerYes(button);
-            Ui.WaitFor(() => button.Enabled);
-        }
+        static void Import(ctrlJalvarexSoft screen) => Ui.ClickAndAnswerYes(Ui.Get<SimpleButton>(screen, "btnImportInvoice"));
 
         // Imports twice: the second run must add nothing.
         static void ImportTwice(ctrlJalvarexSoft screen, string countQuery, string expected)

@@ -17,12 +17,7 @@ namespace AccImportExport.Tests
 
         static void Choose(ctrlEARS screen, string menu) => Ui.Get<AccordionControlElement>(screen, menu).PerformClick();
 
-        static void Import(ctrlEARS screen)
-        {
-            var button = Ui.Get<SimpleButton>(screen, "btnEARSImport");
-            Ui.ClickAndAnswerYes(button);
-            Ui.WaitFor(() => button.Enabled);
-        }
+        static void Import(ctrlEARS screen) => Ui.ClickAndAnswerYes(Ui.Get<SimpleButton>(screen, "btnEARSImport"));
 
         [Fact]
         public void ThirdPartiesBecomeCustomersAndDealersSuppliersOnce()

@@ -42,7 +42,6 @@ namespace AccImportExport.Tests
             var b = Ui.Get<SimpleButton>(screen, button);
             Ui.Get<DevExpress.XtraTab.XtraTabControl>(screen, "tabCustom").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)b.Parent.Parent;
             Ui.ClickAndAnswerYes(b);
-            Ui.WaitFor(() => b.Enabled);
         }
 
         static int GridRows(ctrlCustomImport screen, string bindingSource) => Ui.Get<System.Windows.Forms.BindingSource>(screen, bindingSource).Count;

@@ -44,7 +44,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { Columns.Changed = Changed; }
         public ItemList<GridColumn> Columns { get; } = new ItemList<GridColumn>();
         public Looks OptionsView => optionsView ?? (optionsView = new Looks());
-        // The number of rows the grid's data source holds.
         internal void Changed() { foreach (var c in Columns) c.View = this; GridControl?.Changed(this); }
     }
 }
