@@ -146,10 +146,10 @@ namespace AccImportExport.Tests
         {
             var screen = Open("aceGRV");
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM GRVLine), '/', (SELECT COUNT(*) FROM AccountsPayable), '/', (SELECT COUNT(*) FROM SupplierJournal)) FROM GRVHeader", "1/2/1/1");
-            // Line values include VAT at 14%: 1710 is 1500 and 210 VAT.
-            Assert.Equal("S001\t1710\t210\t1500", Rows("SELECT SupplierNumber, Inclusive, ROUND(VAT), ROUND(Exclusive) FROM GRVHeader"));
-            Assert.Equal("GRV1\tSI-77\t1710.0000", Rows("SELECT GRVNumber, SupInvNo, SupInvTotal FROM AccountsPayable"));
-            Assert.Equal("S001\tInvoice\tGRV1\t-1710", Rows("SELECT Supplier, JournalDesc, Reference, Amount FROM SupplierJournal"));
+            // Line values include VAT at 14%: 1710.57 is 1500.50 and 210.07 VAT.
+            Assert.Equal("S001\t1710.57\t210.07\t1500.50", Rows("SELECT SupplierNumber, ROUND(Inclusive, 2), ROUND(VAT, 2), ROUND(Exclusive, 2) FROM GRVHeader"));
+            Assert.Equal("GRV1\tSI-77\t1710.5700\t1710.5700", Rows("SELECT GRVNumber, SupInvNo, SupInvTotal, Balance FROM AccountsPayable"));
+            Assert.Equal("S001\tInvoice\tGRV1\t-1710.57", Rows("SELECT Supplier, JournalDesc, Reference, ROUND(Amount, 2) FROM SupplierJournal"));
             AssertProgressReached(screen, 1);
         }
 
@@ -162,12 +162,13 @@ namespace AccImportExport.Tests
             Ui.Get<AccordionControlElement>(screen, "aceCustProfile").PerformClick();
             Import(screen);
             Ui.Get<AccordionControlElement>(screen, "aceFASoldNotDisp").PerformClick();
-            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "2/2/3/1");
-            Assert.Equal("000001\tSN111\tRifle\t.308\tHowa Imports\t'2 Dock Rd'Durban\tDL-12345\t\t,000002\tsn222\tRifle\t.308\tHowa Imports\t'2 Dock Rd'Durban\tDL-12345\tAcme Hunting\t7001015009087",
-                Rows("SELECT REG, SERNUM, TYPE, CALIBRE, NAME, ADDRESS, IDNO, RecName, RecIDNo FROM FIREARMSALL ORDER BY 1"));
-            Assert.Equal("000001\tSN111\tGRV\t,000002\tSN222\tINVOICE\tIN1", Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID ORDER BY 1"));
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "3/3/4/1");
+            Assert.Equal("000001\tSN111\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\t\t,000001\tSN333\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\t\t,000002\tsn222\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\tAcme Hunting\t7001015009087",
+                Rows("SELECT REG, SERNUM, TYPE, CALIBRE, NAME, ADDRESS, IDNO, RecName, RecIDNo FROM FIREARMSALL ORDER BY 1, 2"));
+            // Each serial record links to its own register row, also where two rows share a stock number.
+            Assert.Equal("000001\tSN111\tGRV\t,000001\tSN333\tGRV\t,000002\tSN222\tINVOICE\tIN1", Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber ORDER BY 1, 2"));
             Assert.Equal("IN1\tSN222\t000002", Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
-            AssertProgressReached(screen, 2);
+            AssertProgressReached(screen, 3);
         }
     }
 }

@@ -39,8 +39,8 @@ namespace AccImportExport.Tests
         [Fact]
         public void FirearmsAreRegisteredWithSerialsAndExistingOnesGetTheirDateUpdated()
         {
+            // Firearms is chosen straight after start: names come from the third parties the screen loads.
             var screen = Open();
-            Choose(screen, "aceCutomersSupp");
             Choose(screen, "aceFirearms");
             Import(screen);
             // The ammunition row is skipped; the sold rifle is dispatched to its receiver and linked to its invoice.
@@ -49,13 +49,14 @@ namespace AccImportExport.Tests
             Assert.Equal("GRV DISPATCHED", Db.Scalar("SELECT GROUP_CONCAT(Objecttype ORDER BY PartNumber SEPARATOR ' ') FROM InventorySerialNumber"));
             Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM SerialTransaction"));
             Assert.Equal("INV9 S101 VK5678", Db.Scalar("SELECT CONCAT_WS(' ', s.InvoiceNumber, s.PartNumber, s.SerialNumber) FROM InvoiceSerial s JOIN FIREARMSALL f ON f.ID = s.FARegID"));
-            // Importing again adds nothing; a changed date in the register is written to the existing row.
-            Db.Run("UPDATE EARS.Stock SET Date_in = '2024-02-09' WHERE Stock_code = 'S100'");
+            // Importing again adds only a new serial under an existing stock code, linked to its own row;
+            // a changed date in the register is written to the existing row.
+            Db.Run("UPDATE EARS.Stock SET Date_in = '2024-02-09' WHERE Stock_code = 'S100'; INSERT INTO EARS.Stock (Main_ID, Stock_code, Gunsmith, Date_in, Type_id, Caliber_id, Serial_number, Make_id, Thirdparty_id_NameIn, Pending, Stock_Delete, GunsmithStorage, Auction, GunsmithOutsource, Ammunition) VALUES (4, 'S100', 0, '2024-02-01', 1, 1, 'ms9999', 1, 12, 0, 0, 0, 0, 0, 0)");
             Choose(screen, "aceFirearms");
             Import(screen);
-            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM FIREARMSALL"));
-            Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM InventorySerialNumber"));
-            Assert.Equal(new System.DateTime(2024, 2, 9).ToShortDateString(), Db.Scalar("SELECT DATE FROM FIREARMSALL WHERE REG = 'S100'"));
+            Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM FIREARMSALL"));
+            Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber"));
+            Assert.Equal(new System.DateTime(2024, 2, 9).ToShortDateString(), Db.Scalar("SELECT DATE FROM FIREARMSALL WHERE SERNUM = 'MS1234'"));
         }
     }
 }

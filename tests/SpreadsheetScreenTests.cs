@@ -133,12 +133,14 @@ namespace AccImportExport.Tests
             Ui.Get<RadioGroup>(screen, "rgOptions").SelectedIndex = 2;
             screen.lstExcelIndex.SelectedIndex = Payables;
             upload.PerformClick();
-            // A supplier's opening balance and credits are negative, debits positive; the opening balance and purchases are payable.
-            Assert.Equal("S100:OPBAL:-8000 S100:Purchases:-12000 S100:CB 1 Payments:5000",
+            // A supplier's opening balance and credits are negative, debits positive; the opening balance and purchases
+            // are payable and payments a debit on the payables, to the cent.
+            Assert.Equal("S100:OPBAL:-8000.45 S100:Purchases:-12000.55 S100:CB 1 Payments:5000.25",
                 Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(Supplier), ':', JournalDesc, ':', Amount) ORDER BY ID SEPARATOR ' ') FROM SupplierJournal"));
-            Assert.Equal("OPBAL:8000.0000 GRV01:12000.0000 Payment:0.0000", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(PONumber, ':', Balance) ORDER BY ID SEPARATOR ' ') FROM AccountsPayable"));
+            Assert.Equal("OPBAL:8000.4500:0.0000 GRV01:12000.5500:0.0000 Payment:0.0000:5000.2500",
+                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(PONumber, ':', Balance, ':', OtherDebit) ORDER BY ID SEPARATOR ' ') FROM AccountsPayable"));
             upload.PerformClick();
-            Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM SupplierJournal"));
+            Assert.Equal("3/3", Db.Scalar("SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM AccountsPayable)) FROM SupplierJournal"));
         }
 
         [Fact]

@@ -210,13 +210,11 @@ namespace AccImportExport.UserControls
                                 MelvinixClass.InsertCustomSupplierJournal(item);
 
                                 // The payables record is created only when the opening journal is
-                                // new. (decimal)(int) truncates toward zero, so 1234.56 is stored
-                                // as 1234 in that argument, while item.Credit is passed unrounded
-                                // earlier in the list.
+                                // new.
                                 FinancialDLLinq.InsertAccPayable(
                                                    item.Supplier,item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                    item.JournalDate/*orderdate*/, 0, 0, item.Credit, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                   false, false, false, 0, (decimal)(int)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                   false, false, false, 0, (decimal)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                                 
@@ -242,18 +240,17 @@ namespace AccImportExport.UserControls
                             // credit negative, 0 when both are zero.
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0;
 
-                            if (!MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount))
-                                MelvinixClass.InsertCustomSupplierJournal(item);
+                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount)) continue;
+                            MelvinixClass.InsertCustomSupplierJournal(item);
 
-                            // The payables inserts from here on do not depend on the duplicate
-                            // check above. Each time such a row is imported, its payables record
-                            // is inserted again.
+                            // A row already journalled is skipped above, so its payables record
+                            // is not inserted again.
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "SINV")
                             {
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, item.Credit, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, (decimal)(int)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, (decimal)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
                             }
                             // Returns, discounts and journal debits record the debit amount in the
                             // same argument slot. Discounts and journal debits use fixed labels in
@@ -263,7 +260,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "DS")
@@ -271,7 +268,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "DISCOUNT", item.JournalDate, "DISCOUNT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "JD")
@@ -279,7 +276,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL DEBIT", item.JournalDate, "JOURNAL DEBIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             // Journal credits record the credit amount in the slot that follows
@@ -289,7 +286,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL CREDIT", item.JournalDate, "JOURNAL CREDIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)(int)item.Credit, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)item.Credit, false, 0, 0, 0, 0, false);
 
                             }
                         }
@@ -320,8 +317,8 @@ namespace AccImportExport.UserControls
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0;
 
                             // The insert stores the code as the description, so the check reads it.
-                            if (!MelvinixClass.IsSupplierJournal(item.Supplier, item.Code, theAmount))
-                                MelvinixClass.InsertCustomSupplierJournal(item);
+                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Code, theAmount)) continue;
+                            MelvinixClass.InsertCustomSupplierJournal(item);
 
                             // These transaction type names are matched exactly after trimming. Any
                             // other type in column B gets a journal entry and no payables record.
@@ -330,14 +327,14 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, item.Credit, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, (decimal)(int)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, (decimal)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "Purchase Returns")
                             {
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "CB 1 Payments")
@@ -345,7 +342,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "Payment", item.JournalDate, "Payment", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             // A general journal row can produce both a debit and a credit payables
@@ -356,12 +353,12 @@ namespace AccImportExport.UserControls
                                     FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL DEBIT", item.JournalDate, "JOURNAL DEBIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
                                 if (item.Credit > 0)
                                     FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL CREDIT", item.JournalDate, "JOURNAL CREDIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)(int)item.Credit, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)item.Credit, false, 0, 0, 0, 0, false);
 
                             }
                             // Cash book receipts are recorded in the credit slot under a fixed
@@ -371,7 +368,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL Receipts", item.JournalDate, "JOURNAL Receipts", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)(int)item.Credit, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)item.Credit, false, 0, 0, 0, 0, false);
 
                             }
                         }
@@ -400,18 +397,18 @@ namespace AccImportExport.UserControls
                             item.Reason = rC_12[i].Value.IsText ? rC_12[i].Value.TextValue : "";
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0; ;
 
-                            if (!MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount))
-                                MelvinixClass.InsertCustomSupplierJournal(item);
+                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount)) continue;
+                            MelvinixClass.InsertCustomSupplierJournal(item);
 
 
                             // The same type codes as the text-code branch map to the same payables
-                            // records. These inserts are also not gated by the duplicate check.
+                            // records, also only for a row not journalled before.
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "SINV")
                             {
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, item.Credit, item.JournalDate, item.JournalDate, item.JournalDate, "",
-                                                    false, false, false, 0, (decimal)(int)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, (decimal)item.Credit, false, decimal.Zero, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "RTS")
@@ -419,7 +416,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, item.Ref, item.JournalDate, item.Ref, item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "DS")
@@ -427,7 +424,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "DISCOUNT", item.JournalDate, "DISCOUNT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "JD")
@@ -435,7 +432,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL DEBIT", item.JournalDate, "JOURNAL DEBIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate,"",
-                                                    false, false, false, 0, decimal.Zero, false, (decimal)(int)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, (decimal)item.Debit, decimal.Zero, false, 0, 0, 0, 0, false);
 
                             }
                             if (rC_4[i].Value.TextValue != null && rC_4[i].Value.TextValue.Trim() == "JC")
@@ -443,7 +440,7 @@ namespace AccImportExport.UserControls
                                 FinancialDLLinq.InsertAccPayable(
                                                     item.Supplier, "JOURNAL CREDIT", item.JournalDate, "JOURNAL CREDIT", item.JournalDate /*duedate*/, item.Ref,
                                                     item.JournalDate/*orderdate*/, 0, 0, 0, item.JournalDate, item.JournalDate, item.JournalDate, "",
-                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)(int)item.Credit, false, 0, 0, 0, 0, false);
+                                                    false, false, false, 0, decimal.Zero, false, decimal.Zero, (decimal)item.Credit, false, 0, 0, 0, 0, false);
 
                             }
                         }

@@ -29,9 +29,8 @@ namespace AccImportExport.UserControls
         SelectedMenu SelMenu = SelectedMenu.CustomersSuppliers;
 
        /// <summary>
-       /// Loaded only by the Customers &amp; Suppliers menu. The firearm import also reads it to
-       /// resolve names, addresses and ID numbers, so those fields come out null if that menu was
-       /// never opened.
+       /// Loaded on start and again by the Customers &amp; Suppliers menu. The firearm import also
+       /// reads it to resolve names, addresses and ID numbers.
        /// </summary>
        List<ThirdParty> CustSupp = new List<ThirdParty>();
         List<Stock> FA = new List<Stock>();
@@ -126,6 +125,9 @@ namespace AccImportExport.UserControls
             FAType = new List<Type>();
             FAType = EDB.Types.OrderBy(x => x.Type1).ToList();
             //Populate all Arm Type
+
+            CustSupp = EDB.ThirdParties.OrderBy(x => x.Thirdparty_id).ToList();
+            //Populate third parties for the names, addresses and ID numbers
 
             InvH = new List<Invoice>();
             InvH = EDB.Invoices.OrderBy(x => x.InvoiceNumber).ToList();
@@ -774,12 +776,9 @@ namespace AccImportExport.UserControls
                                 FDB.SubmitChanges();
 
 
-                                // The register id is read back after the insert is submitted,
-                                // because it only exists once that submit has run. The lookup is
-                                // by REG alone, trimmed and upper-cased, and takes the first
-                                // match, giving 0 when none is found.
-                                int FARegID = FDB.FIREARMSALLs.Where(x => x.REG.Trim().ToUpper() == F.Stock_code.ToUpper())
-                                    .Select(x => x.ID).FirstOrDefault();
+                                // The register id is read after the insert is submitted, because
+                                // it only exists once that submit has run.
+                                int FARegID = InsFA.ID;
 
                                 //Inventory Serial Number
 

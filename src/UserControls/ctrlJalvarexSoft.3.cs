@@ -59,9 +59,7 @@ namespace AccImportExport.UserControls
                                 FINew.REG = F.Stock_No ;
                                 FINew.DATE = F.Date_Received.ToString();
                                 FINew.NAME = (from x in FDB.Suppliers where x.SupplierNumber.ToUpper() == F.Supplier_Account_No.ToUpper() select x.SupplierName).FirstOrDefault();
-                                // The supplier address lines are joined with apostrophes here,
-                                // whereas the customer address below is joined with commas.
-                                FINew.ADDRESS = (from x in FDB.Suppliers where x.SupplierNumber.ToUpper() == F.Supplier_Account_No.ToUpper() select x.Address1 + "'" + x.Address2 + "'" + x.Address3).FirstOrDefault();
+                                FINew.ADDRESS = (from x in FDB.Suppliers where x.SupplierNumber.ToUpper() == F.Supplier_Account_No.ToUpper() select x.Address1 + "," + x.Address2 + "," + x.Address3).FirstOrDefault();
                                 FINew.IDNO = (from x in FDB.Suppliers where x.SupplierNumber.ToUpper() == F.Supplier_Account_No.ToUpper() select x.FARLicense).FirstOrDefault();
                                 // Type, model and calibre come from the source Gun_Stocks table
                                 // through CDB. CDB has to be set before this worker starts, or
@@ -95,15 +93,12 @@ namespace AccImportExport.UserControls
                                 FINew.RecName = (F.Customer_Account_No != string.Empty) && (F.Customer_Account_No != null) ? (from x in FDB.Customers where x.CustomerNumber.ToUpper() == F.Customer_Account_No.ToUpper() select x.CustomerName).FirstOrDefault() : "";
                                 FINew.RecAddress = (F.Customer_Account_No != string.Empty) && (F.Customer_Account_No != null) ? (from x in FDB.Customers where x.CustomerNumber.ToUpper() == F.Customer_Account_No.ToUpper() select x.Address1 + "," + x.Address2 + "," + x.Address3).FirstOrDefault() : "";
                                 FINew.RecIDNo = (F.Customer_Account_No != string.Empty) && (F.Customer_Account_No != null) ? (from x in FDB.Customers where x.CustomerNumber.ToUpper() == F.Customer_Account_No.ToUpper() select x.IdCoNo).FirstOrDefault() : "";
-                                // The register row has to be submitted before the lookup below,
-                                // because its ID is read back from the database.
+                                // The register row has to be submitted before its ID is read below,
+                                // because the database generates it.
                                 FDB.FIREARMSALLs.InsertOnSubmit(FINew);
                                 FDB.SubmitChanges();
-                                // The new ID is found by matching the trimmed, upper-cased REG
-                                // against the stock number, and FirstOrDefault takes the first
-                                // match. If an earlier row already has the same REG, that older ID
-                                // is linked instead. If nothing matches, the ID is 0.
-                                int iFACODE = (from x in FDB.FIREARMSALLs where x.REG.Trim().ToUpper() == F.Stock_No.ToUpper() select x.ID).FirstOrDefault();
+                                // The new row's own ID, synced back by the insert.
+                                int iFACODE = FINew.ID;
                                 FeroxDataLib.InventorySerialNumber inv = new InventorySerialNumber();
                                 inv.AlternateSerialNumber = F.Stock_No ;
                                 inv.CostPrice = 0;

@@ -191,7 +191,7 @@ namespace AccImportExport.UserControls
                                                         false,
                                                         false,
                                                         0.00,
-                                                        (Int32)GRVList.Inclusive.Value,
+                                                        (decimal)GRVList.Inclusive.Value,
                                                         false,
                                                         0.00m,
                                                         0.00m,

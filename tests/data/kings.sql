@@ -35,10 +35,11 @@ INSERT INTO Supplier_Master VALUES
  ('S001', 'HOWA', 'Howa Imports', 'PO Box 1', 'Durban', '', '4000', '*', '2 Dock Rd', 'Durban', '4001', '031 555 0100', '', '', 'sales@howa.test', '4100000001', 'A', '', '', 'N'),
  ('S002', 'AMMO', 'Ammo Supply', 'PO Box 2', 'Pretoria', '', '0001', '3 Mine Rd', 'Pretoria', '', '0002', '012 555 0200', '', '', '', '', 'A', '', '', 'N');
 INSERT INTO Supplier_Licence VALUES ('S001', 'DL-12345', '2020-01-01');
--- GRV1 of 1710 (VAT at 14% inside the line values).
+-- GRV1 of 1710.57 (VAT at 14% inside the line values).
 INSERT INTO GRV_Header (GRV_No, GRV_Date, Purchase_Order_No, Supplier_Account_No, Reference_No, Warehouse_Code, Supplier_Invoice) VALUES ('GRV1', '2024-02-01', 'PO1', 'S001', 'REF1', 'MAIN', 'SI-77');
-INSERT INTO GRV_Lines (GRV_No, Line_Seq, Item_Code, Quantity, Cost_Price, Line_Value) VALUES ('GRV1', 1, 'R100', 1, 1000, 1140), ('GRV1', 2, 'A200', 10, 50, 570);
--- Firearms: SN111 in stock, SN222 sold on IN1.
+INSERT INTO GRV_Lines (GRV_No, Line_Seq, Item_Code, Quantity, Cost_Price, Line_Value) VALUES ('GRV1', 1, 'R100', 1, 1000, 1140), ('GRV1', 2, 'A200', 10, 50.05, 570.57);
+-- Firearms: SN111 and SN333, under one stock number, in stock, SN222 sold on IN1.
 INSERT INTO Gun_Stock VALUES ('R100', 'Rifle', '.308', 'Japan', 'H1', '1500', '');
 INSERT INTO Gun_Register (Stock_No, Stock_Code, Serial_No, Date_Received, Receipt_Type, Supplier_Account_No, Indent_Doc_No, Date_Sold, Customer_Account_No, Invoice_No, Dealer_Code, Warehouse_Code)
-VALUES ('000001', 'R100', 'SN111', '2024-02-01', 'GRV', 'S001', 'GRV1', NULL, NULL, NULL, 'D1', 'MAIN'), ('000002', 'R100', 'sn222', '2024-02-01', 'GRV', 'S001', 'GRV1', '2024-03-01', 'C001', 'IN1', 'D1', 'MAIN');
+VALUES ('000001', 'R100', 'SN111', '2024-02-01', 'GRV', 'S001', 'GRV1', NULL, NULL, NULL, 'D1', 'MAIN'), ('000002', 'R100', 'sn222', '2024-02-01', 'GRV', 'S001', 'GRV1', '2024-03-01', 'C001', 'IN1', 'D1', 'MAIN'),
+       ('000001', 'R100', 'SN333', '2024-02-05', 'GRV', 'S001', 'GRV1', NULL, NULL, NULL, 'D1', 'MAIN');
