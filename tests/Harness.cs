@@ -31,8 +31,11 @@ namespace AccImportExport.Tests
             return output.Trim();
         }
 
-        // The first column of the first row of a query on the books.
+        // The first row of a query on the books, its columns joined by tabs.
         public static string Scalar(string sql) => Run("USE Ferox;\n" + sql).Split('\n')[0];
+
+        // Every row of a query on the books, rows joined by commas and columns by tabs.
+        public static string Rows(string sql) => Run("USE Ferox;\n" + sql).Replace("\n", ",");
     }
 
     /// <summary>Shows a screen in a form and drives it as a user would, pumping the message loop while waiting.</summary>

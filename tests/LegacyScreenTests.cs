@@ -38,8 +38,6 @@ namespace AccImportExport.Tests
             Assert.Equal(rows, bar.Value);
         }
 
-        static string Rows(string sql) => Db.Run("USE Ferox;\n" + sql).Replace("\n", ",");
-
         [Fact]
         public void InventoryItemsGetCodesAndAWarehouseRowInTheChosenDivision()
         {
@@ -48,9 +46,9 @@ namespace AccImportExport.Tests
             screen.leDivision.EditValue = "MAIN";
             Assert.Equal("MAIN", screen.leDivision.Text);
             ImportTwice(screen, counts, "2/3/2");
-            Assert.Equal("A200\tAmmo\t*,R100\tRifles\tHowa", Rows("SELECT PartNumber, InventoryGroup, InventoryCategory FROM Inventory ORDER BY 1"));
-            Assert.Equal("InventoryCategory\tHowa\t,InventoryGroup\tAmmo\tMAIN,InventoryGroup\tRifles\tMAIN", Rows("SELECT CodeType, Code, CodeText FROM Code ORDER BY 1, 2"));
-            Assert.Equal("A200\tMAIN\t160,R100\tMAIN\t7200", Rows("SELECT PartNumber, WareHouse, LastReceivedCost FROM InventoryWarehouse ORDER BY 1"));
+            Assert.Equal("A200\tAmmo\t*,R100\tRifles\tHowa", Db.Rows("SELECT PartNumber, InventoryGroup, InventoryCategory FROM Inventory ORDER BY 1"));
+            Assert.Equal("InventoryCategory\tHowa\t,InventoryGroup\tAmmo\tMAIN,InventoryGroup\tRifles\tMAIN", Db.Rows("SELECT CodeType, Code, CodeText FROM Code ORDER BY 1, 2"));
+            Assert.Equal("A200\tMAIN\t160,R100\tMAIN\t7200", Db.Rows("SELECT PartNumber, WareHouse, LastReceivedCost FROM InventoryWarehouse ORDER BY 1"));
             AssertProgressReached(screen, 2);
             // Into another division, the items already there get that division's groups and warehouse rows.
             screen.leDivision.EditValue = "BR2";
@@ -80,7 +78,7 @@ namespace AccImportExport.Tests
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InvoiceLine)) FROM InvoiceHeader", "2/3");
             // Inclusive is the sum of the line values, VAT the sum of the line VAT, Exclusive the difference.
             Assert.Equal("AR1\tC002\t285.0000\t35.0000\t250.0000,IN1\tC001\t10830.0000\t1330.0000\t9500.0000",
-                Rows("SELECT InvoiceNumber, CustomerNumber, Inclusive, VAT, Exclusive FROM InvoiceHeader ORDER BY 1"));
+                Db.Rows("SELECT InvoiceNumber, CustomerNumber, Inclusive, VAT, Exclusive FROM InvoiceHeader ORDER BY 1"));
         }
 
         [Fact]
@@ -88,9 +86,9 @@ namespace AccImportExport.Tests
         {
             var screen = Open("aceCreditNoes", "UPDATE Division SET BranchCode = 'B1' WHERE DivCode = 'MAIN';");
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM CreditNoteLine), '/', (SELECT COUNT(*) FROM Payment)) FROM CreditNoteHeader", "1/2/1");
-            Assert.Equal("399\t49\t350", Rows("SELECT Inclusive, VAT, Exclusive FROM CreditNoteHeader"));
+            Assert.Equal("399\t49\t350", Db.Rows("SELECT Inclusive, VAT, Exclusive FROM CreditNoteHeader"));
             // With branches in use the payment carries the branch of the note's warehouse.
-            Assert.Equal("CN1\tC001\t399\tCredit Note\tB1", Rows("SELECT Receipt_Number, CustomerNumber, AmountDue, Payment_Type, BranchCode FROM Payment"));
+            Assert.Equal("CN1\tC001\t399\tCredit Note\tB1", Db.Rows("SELECT Receipt_Number, CustomerNumber, AmountDue, Payment_Type, BranchCode FROM Payment"));
             AssertProgressReached(screen, 1);
         }
 
@@ -99,7 +97,7 @@ namespace AccImportExport.Tests
         {
             var screen = Open("aceCustDebitNotes");
             ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "2");
-            Assert.Equal("C001\tDEBIT Note\tREF-D1\t57,C001\tDEBIT Note\tREF-D1\t114", Rows("SELECT Client, JournalDesc, Reference, Amount FROM Journal ORDER BY Amount"));
+            Assert.Equal("C001\tDEBIT Note\tREF-D1\t57,C001\tDEBIT Note\tREF-D1\t114", Db.Rows("SELECT Client, JournalDesc, Reference, Amount FROM Journal ORDER BY Amount"));
             AssertProgressReached(screen, 2);
         }
 
@@ -110,7 +108,7 @@ namespace AccImportExport.Tests
             ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "5");
             // Credits and payments are negated, adjustments keep their sign and are named by it, type 6 is passed over.
             Assert.Equal("INV-1\tInvoice\t1000,CRN-1\tCredit\t-200,RCP-1\tPayment\t-300,ADJ-1\tCredit Adjustment\t-50,ADJ-2\tDebit Adjustment\t80",
-                Rows("SELECT Reference, JournalDesc, Amount FROM Journal ORDER BY JournalDate"));
+                Db.Rows("SELECT Reference, JournalDesc, Amount FROM Journal ORDER BY JournalDate"));
             AssertProgressReached(screen, 6);
         }
 
@@ -122,7 +120,7 @@ namespace AccImportExport.Tests
             Import(screen);
             Ui.Get<AccordionControlElement>(screen, "acePayments").PerformClick();
             ImportTwice(screen, "SELECT COUNT(*) FROM Payment", "2");
-            Assert.Equal("1\tIN1\t500\t0\tB1\t1,2\tAR1\t150\t150\tNA\t2", Rows("SELECT Receipt_Number, InvoiceNumber, AmountDue, BankTransfer, BranchCode, Loyalty FROM Payment ORDER BY 1"));
+            Assert.Equal("1\tIN1\t500\t0\tB1\t1,2\tAR1\t150\t150\tNA\t2", Db.Rows("SELECT Receipt_Number, InvoiceNumber, AmountDue, BankTransfer, BranchCode, Loyalty FROM Payment ORDER BY 1"));
             AssertProgressReached(screen, 2);
             // The grid then lists only receipts after the last one imported.
             Db.Run("INSERT INTO Kings.Cash_Receipts VALUES (3, 'C001', 'IN1', '2024-03-12', 20, 20, 0, 0, 0, 0, 'R1')");
@@ -137,7 +135,7 @@ namespace AccImportExport.Tests
         {
             var screen = Open("aceSupplierProfiles");
             ImportTwice(screen, "SELECT COUNT(*) FROM Supplier", "2");
-            Assert.Equal("S001\tHowa Imports\t\tDL-12345,S002\tAmmo Supply\t3 Mine Rd\tNone", Rows("SELECT SupplierNumber, SupplierName, Address1, FARLicense FROM Supplier ORDER BY 1"));
+            Assert.Equal("S001\tHowa Imports\t\tDL-12345,S002\tAmmo Supply\t3 Mine Rd\tNone", Db.Rows("SELECT SupplierNumber, SupplierName, Address1, FARLicense FROM Supplier ORDER BY 1"));
             AssertProgressReached(screen, 2);
         }
 
@@ -147,9 +145,9 @@ namespace AccImportExport.Tests
             var screen = Open("aceGRV");
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM GRVLine), '/', (SELECT COUNT(*) FROM AccountsPayable), '/', (SELECT COUNT(*) FROM SupplierJournal)) FROM GRVHeader", "1/2/1/1");
             // Line values include VAT at 14%: 1710.57 is 1500.50 and 210.07 VAT.
-            Assert.Equal("S001\t1710.57\t210.07\t1500.50", Rows("SELECT SupplierNumber, ROUND(Inclusive, 2), ROUND(VAT, 2), ROUND(Exclusive, 2) FROM GRVHeader"));
-            Assert.Equal("GRV1\tSI-77\t1710.5700\t1710.5700", Rows("SELECT GRVNumber, SupInvNo, SupInvTotal, Balance FROM AccountsPayable"));
-            Assert.Equal("S001\tInvoice\tGRV1\t-1710.57", Rows("SELECT Supplier, JournalDesc, Reference, ROUND(Amount, 2) FROM SupplierJournal"));
+            Assert.Equal("S001\t1710.57\t210.07\t1500.50", Db.Rows("SELECT SupplierNumber, ROUND(Inclusive, 2), ROUND(VAT, 2), ROUND(Exclusive, 2) FROM GRVHeader"));
+            Assert.Equal("GRV1\tSI-77\t1710.5700\t1710.5700", Db.Rows("SELECT GRVNumber, SupInvNo, SupInvTotal, Balance FROM AccountsPayable"));
+            Assert.Equal("S001\tInvoice\tGRV1\t-1710.57", Db.Rows("SELECT Supplier, JournalDesc, Reference, ROUND(Amount, 2) FROM SupplierJournal"));
             AssertProgressReached(screen, 1);
         }
 
@@ -164,10 +162,10 @@ namespace AccImportExport.Tests
             Ui.Get<AccordionControlElement>(screen, "aceFASoldNotDisp").PerformClick();
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "3/3/4/1");
             Assert.Equal("000001\tSN111\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\t\t,000001\tSN333\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\t\t,000002\tsn222\tRifle\t.308\tHowa Imports\t,2 Dock Rd,Durban\tDL-12345\tAcme Hunting\t7001015009087",
-                Rows("SELECT REG, SERNUM, TYPE, CALIBRE, NAME, ADDRESS, IDNO, RecName, RecIDNo FROM FIREARMSALL ORDER BY 1, 2"));
+                Db.Rows("SELECT REG, SERNUM, TYPE, CALIBRE, NAME, ADDRESS, IDNO, RecName, RecIDNo FROM FIREARMSALL ORDER BY 1, 2"));
             // Each serial record links to its own register row, also where two rows share a stock number.
-            Assert.Equal("000001\tSN111\tGRV\t,000001\tSN333\tGRV\t,000002\tSN222\tINVOICE\tIN1", Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber ORDER BY 1, 2"));
-            Assert.Equal("IN1\tSN222\t000002", Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
+            Assert.Equal("000001\tSN111\tGRV\t,000001\tSN333\tGRV\t,000002\tSN222\tINVOICE\tIN1", Db.Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber ORDER BY 1, 2"));
+            Assert.Equal("IN1\tSN222\t000002", Db.Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
             AssertProgressReached(screen, 3);
         }
     }

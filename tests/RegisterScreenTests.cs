@@ -44,8 +44,8 @@ namespace AccImportExport.Tests
             Choose(screen, "aceFirearms");
             Import(screen);
             // The ammunition row is skipped; the sold rifle is dispatched to its receiver and linked to its invoice.
-            Assert.Equal("S100 Rifle Musgrave .308 MS1234 1 0 Arms Traders ||S101 Pistol Vektor 9mm VK5678 0 1 Arms Traders Venter",
-                Db.Run("SELECT CONCAT_WS(' ', REG, TYPE, MODEL, CALIBRE, SERNUM, OnHand, Dispatched, NAME, RecName) FROM Ferox.FIREARMSALL ORDER BY REG").Replace("\n", "||"));
+            Assert.Equal("S100 Rifle Musgrave .308 MS1234 1 0 Arms Traders ,S101 Pistol Vektor 9mm VK5678 0 1 Arms Traders Venter",
+                Db.Rows("SELECT CONCAT_WS(' ', REG, TYPE, MODEL, CALIBRE, SERNUM, OnHand, Dispatched, NAME, RecName) FROM FIREARMSALL ORDER BY REG"));
             Assert.Equal("GRV DISPATCHED", Db.Scalar("SELECT GROUP_CONCAT(Objecttype ORDER BY PartNumber SEPARATOR ' ') FROM InventorySerialNumber"));
             Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM SerialTransaction"));
             Assert.Equal("INV9 S101 VK5678", Db.Scalar("SELECT CONCAT_WS(' ', s.InvoiceNumber, s.PartNumber, s.SerialNumber) FROM InvoiceSerial s JOIN FIREARMSALL f ON f.ID = s.FARegID"));
