@@ -100,6 +100,14 @@ namespace AccImportExport.Tests
             Assert.Equal("570 300 2 0 1", Db.Scalar("SELECT CONCAT_WS(' ', ROUND(UnitPrice), LastReceivedCost, OnHandQty, NonStockItem, Serialised) FROM Inventory WHERE PartNumber = 'PIS001'"));
             Assert.Equal("1 0", Db.Scalar("SELECT CONCAT_WS(' ', NonStockItem, Serialised) FROM Inventory WHERE PartNumber = 'SRV001'"));
             Assert.Equal("PIS001 MAIN 2 300 B2", Db.Scalar("SELECT CONCAT_WS(' ', PartNumber, WareHouse, OnHandQty, LastReceivedCost, Location) FROM InventoryWarehouse WHERE PartNumber = 'PIS001'"));
+            // An item with no selling price cannot be stored, and the insert says so to its caller.
+            var rif = ACCInventory.GetInventoryFromCSVPastel12(F("inv12.csv"))[1];
+            var pis = ACCInventory.GetInventoryFromCSVPastel14(F("inv14.csv"))[1];
+            rif.InventoryCode = pis.InventoryCode = "NOPRICE";
+            rif.SP1 = pis.SP1 = "";
+            Assert.Throws<FormatException>(() => FeroxClass.InsertInventoryLine(rif, rif.Group, rif.Inventorycategory, 1, "each", "VAT"));
+            Assert.Throws<FormatException>(() => FeroxClass.InsertInventoryLinePastel14(pis, pis.Group, pis.Inventorycategory, 1, "each", "VAT"));
+            Assert.False(FeroxClass.IsItemInInventory("NOPRICE"));
         }
 
         // Suppliers, then their balances as brought-forward journals (each only when IsSupplierJournal does not find

@@ -101,6 +101,8 @@ namespace AccImportExport.Tests
             Assert.Equal("C0002\t1", Db.Scalar("SELECT CustomerNumber, Hold FROM Customer WHERE AccountNumber = 'C200'"));
             Import(screen, "btnImportCustomers");
             Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM Customer"));
+            // A customer that cannot be stored (here one with no title) fails the call after taking a pool number.
+            Assert.ThrowsAny<System.Exception>(() => Classes.FeroxClass.InsertCustomCustomer(new Classes.ACCCustomers.CustomerCustomList { CustNumber = "C900", Name = "No Title" }, true));
         }
 
         [Fact]

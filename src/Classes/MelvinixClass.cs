@@ -127,10 +127,8 @@ namespace AccImportExport.Classes
             {
                 using (LINQDataContext dc = new LINQDataContext())
                 {
-                    // Single throws when there is no match and also when there is more than one.
-                    // That exception is caught, so the result is true only when exactly one
-                    // active-or-inactive category row matches.
-                    cb = dc.Codes.Single(C => C.CodeType == "InventoryCategory" && C.Code1.Trim().ToUpper() == Cat.Trim().ToUpper()) != null;
+                    // True when at least one active-or-inactive category row matches.
+                    cb = dc.Codes.Where(C => C.CodeType == "InventoryCategory" && C.Code1.Trim().ToUpper() == Cat.Trim().ToUpper()).FirstOrDefault() != null;
                 }
             }
             catch (Exception Ex)
@@ -356,6 +354,7 @@ namespace AccImportExport.Classes
             }
             catch (Exception Ex)
             {
+                throw;
             }
         }
         /// <summary>
@@ -455,6 +454,7 @@ namespace AccImportExport.Classes
             }
             catch (Exception Ex)
             {
+                throw;
             }
         }
         /// <summary>
@@ -1117,6 +1117,7 @@ namespace AccImportExport.Classes
             }
             catch (Exception Ex)
             {
+                throw;
             }
         }
         /// <summary>
