@@ -73,23 +73,30 @@ namespace AccImportExport.Tests
             Pump(200);
         }
 
-        // Clicks an Import/Update button, answers Yes to its "Continue ...?" box as the user would, and waits until the
-        // screen enables the button again, which it does when its worker has finished.
+        // The captions of the message boxes that the last ClickAndAnswerYes answered with OK.
+        public static readonly System.Collections.Generic.List<string> Shown = new System.Collections.Generic.List<string>();
+
+        // Clicks an Import/Update button, answers Yes to its "Continue ...?" box as the user would, closes with OK any
+        // box the run shows (its caption kept in Shown), and waits until the screen enables the button again, which it
+        // does when its worker has finished.
         public static void ClickAndAnswerYes(Button button)
         {
+            Shown.Clear();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    var yes = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                    if (yes != null) { timer.Stop(); yes.PerformClick(); }
+                    var answer = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text == "OK");
+                    if (answer == null) continue;
+                    if (answer.Text == "OK") Shown.Add(f.Text);
+                    answer.PerformClick();
                 }
             };
             timer.Start();
             button.PerformClick();
-            timer.Stop();
             WaitFor(() => button.Enabled);
+            timer.Stop();
         }
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
