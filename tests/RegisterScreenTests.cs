@@ -57,6 +57,12 @@ namespace AccImportExport.Tests
             Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM FIREARMSALL"));
             Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber"));
             Assert.Equal(new System.DateTime(2024, 2, 9).ToShortDateString(), Db.Scalar("SELECT DATE FROM FIREARMSALL WHERE SERNUM = 'MS1234'"));
+            // A firearm whose date in was never entered cannot be registered: the user is told, and no part of it stays.
+            Db.Run("INSERT INTO EARS.Stock (Main_ID, Stock_code, Gunsmith, Type_id, Caliber_id, Serial_number, Make_id, Thirdparty_id_NameIn, Pending, Stock_Delete, GunsmithStorage, Auction, GunsmithOutsource, Ammunition) VALUES (5, 'S103', 0, 2, 2, 'vk7777', 2, 12, 0, 0, 0, 0, 0, 0)");
+            Choose(screen, "aceFirearms");
+            Import(screen);
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
+            Assert.Equal("3 3", Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM FIREARMSALL), ' ', (SELECT COUNT(*) FROM InventorySerialNumber))"));
         }
     }
 }

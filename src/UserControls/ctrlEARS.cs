@@ -251,7 +251,7 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Inserts each register third party as a customer, or as a supplier when it is a dealer,
-        /// skipping ids already present. The returned value is always 0.
+        /// skipping ids already present. Returns the number of rows that could not be imported.
         /// </summary>
         private long ProcessCustomerSuppList(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -632,14 +632,17 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception ex)
                         {
-
+                            // The row is counted as not imported, and its failed insert is dropped
+                            // so that it is not retried by the next row's submit.
+                            res++;
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
                         }
                     }
 
                 }
                 catch (Exception ex)
                 {
-
+                    res++;
                 }
 
             }
@@ -658,12 +661,13 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Runs on the UI thread after DoWork ends, even when rows failed, because every exception
-        /// is caught inside the loop.
+        /// is caught inside the loop; it then tells the user how many rows were not imported.
         /// </summary>
         private void bgwProcessCustSup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             btnEARSImport.Enabled = true;
             ppCust.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 
@@ -682,8 +686,8 @@ namespace AccImportExport.UserControls
         /// <summary>
         /// For each non-ammunition stock row not yet registered, inserts a register row, an
         /// inventory serial, a serial transaction and, when the row has an invoice number, an
-        /// invoice serial. Rows already registered get only their DATE rewritten. The returned
-        /// value is always 0.
+        /// invoice serial. Rows already registered get only their DATE rewritten. Returns the number
+        /// of rows that could not be imported.
         /// </summary>
         private long ProcessFirearmsList(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -704,6 +708,7 @@ namespace AccImportExport.UserControls
                 {
                     count = 1;
                     FDB = new FeroxDataContext();
+                    FDB.Connection.Open();
 
                     // Iterates FA, which is loaded by the Firearms menu. The import button is only
                     // offered for this list after that menu is picked.
@@ -772,6 +777,9 @@ namespace AccImportExport.UserControls
                                     CustSupp.Where(x => x.Thirdparty_id == F.Thirdparty_id_NameOut).Select(x => x.ThirdpartyIdPassportCode).FirstOrDefault() : "",
                                 };
 
+                                // The register row and its serial records are written in one
+                                // transaction, so a row that fails part way leaves none of them.
+                                FDB.Transaction = FDB.Connection.BeginTransaction();
                                 FDB.FIREARMSALLs.InsertOnSubmit(InsFA);
                                 FDB.SubmitChanges();
 
@@ -803,10 +811,6 @@ namespace AccImportExport.UserControls
                                     Warehouse = "GENERAL"
                                 };
 
-                                // The register row is already committed at this point. If anything
-                                // later in this row throws, it stays without its serial records,
-                                // and on a rerun the existence check sends the row to the update
-                                // branch.
                                 FDB.InventorySerialNumbers.InsertOnSubmit(InvSer);
                                 FDB.SubmitChanges();
 
@@ -842,6 +846,8 @@ namespace AccImportExport.UserControls
                                     FDB.InvoiceSerials.InsertOnSubmit(InvSerial);
                                     FDB.SubmitChanges();
                                 }
+                                FDB.Transaction.Commit();
+                                FDB.Transaction = null;
 
                             }
                             else
@@ -868,14 +874,20 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception ex)
                         {
-
+                            // The row is counted as not imported, what it wrote is rolled back, and
+                            // its failed insert is dropped so that it is not retried by the next
+                            // row's submit.
+                            res++;
+                            if (FDB.Transaction != null) { FDB.Transaction.Rollback(); FDB.Transaction = null; }
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
                         }
                     }
+                    FDB.Connection.Close();
 
                 }
                 catch (Exception ex)
                 {
-
+                    res++;
                 }
 
             }
@@ -893,12 +905,14 @@ namespace AccImportExport.UserControls
         }
 
         /// <summary>
-        /// Re-enables Import and hides the panel on the UI thread once DoWork returns.
+        /// Re-enables Import and hides the panel on the UI thread once DoWork returns, and tells the
+        /// user how many rows were not imported.
         /// </summary>
         private void bgwFirearms_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             btnEARSImport.Enabled = true;
             ppFirearms.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
