@@ -53,6 +53,11 @@ namespace AccImportExport.Tests
             // Into another division, the items already there get that division's groups and warehouse rows.
             screen.leDivision.EditValue = "BR2";
             ImportTwice(screen, counts, "2/5/4");
+            // An item whose group code has no group record is imported with the code as its group.
+            Db.Run("INSERT INTO Kings.Stock_Master (Item_Code, Item_Name, Group_Code, Pricing_Units, Stock_Decimals, UOM) VALUES ('K300', 'Knife', 'G9', 'EA', 0, 'EA')");
+            Ui.Get<AccordionControlElement>(screen, "aceInventoryItems").PerformClick();
+            Import(screen);
+            Assert.Equal("G9\t*", Db.Rows("SELECT InventoryGroup, InventoryCategory FROM Inventory WHERE PartNumber = 'K300'"));
         }
 
         [Fact]
@@ -62,10 +67,12 @@ namespace AccImportExport.Tests
             ImportTwice(screen, "SELECT COUNT(*) FROM Customer", "2");
             Assert.Equal("Acme Hunting", Db.Scalar("SELECT CustomerName FROM Customer WHERE CustomerNumber = 'C001'"));
             // A new customer in the legacy system is added by the next import; the ones already there are skipped.
-            Db.Run("INSERT INTO Kings.Customer_Master (Customer_Account_No, Customer_Code, Customer_Name, Tel_No, Fax_No, Cell_No, eMail_Address, Category_Code_1, Rep_Code, Customer_Id) VALUES ('C003', 'NEW', 'New Customer', '', '', '', '', 'A', 'R1', '')");
+            // One that fails (no phone number) is reported at the end of the run.
+            Db.Run("INSERT INTO Kings.Customer_Master (Customer_Account_No, Customer_Code, Customer_Name, Tel_No, Fax_No, Cell_No, eMail_Address, Category_Code_1, Rep_Code, Customer_Id) VALUES ('C003', 'NEW', 'New Customer', '', '', '', '', 'A', 'R1', ''), ('C004', 'NOTEL', 'No Phone', NULL, '', '', '', 'A', 'R1', '')");
             Ui.Get<AccordionControlElement>(screen, "aceCustProfile").PerformClick();
             Import(screen);
             Assert.Equal("3", Db.Scalar("SELECT COUNT(*) FROM Customer"));
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
         }
 
         [Fact]
@@ -99,6 +106,11 @@ namespace AccImportExport.Tests
             ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "2");
             Assert.Equal("C001\tDEBIT Note\tREF-D1\t57,C001\tDEBIT Note\tREF-D1\t114", Db.Rows("SELECT Client, JournalDesc, Reference, Amount FROM Journal ORDER BY Amount"));
             AssertProgressReached(screen, 2);
+            // A second line of the same value is posted too; a line without a value or a note without a date still loads.
+            Db.Run("INSERT INTO Kings.DebitNote_Lines VALUES ('DN1', 3, 'Admin fee', 57, 'N'); INSERT INTO Kings.DebitNote_Header (DebitNote_No, Customer_Account_No, Reference_No) VALUES ('DN2', 'C002', 'REF-D2'); INSERT INTO Kings.DebitNote_Lines VALUES ('DN2', 1, 'Fee', NULL, 'N')");
+            Ui.Get<AccordionControlElement>(screen, "aceCustDebitNotes").PerformClick();
+            Assert.Equal(4, Ui.Get<System.Windows.Forms.BindingSource>(screen, "bsDBNJournal").Count);
+            ImportTwice(screen, "SELECT COUNT(*) FROM Journal", "4");
         }
 
         [Fact]
@@ -149,6 +161,16 @@ namespace AccImportExport.Tests
             Assert.Equal("GRV1\tSI-77\t1710.5700\t1710.5700", Db.Rows("SELECT GRVNumber, SupInvNo, SupInvTotal, Balance FROM AccountsPayable"));
             Assert.Equal("S001\tInvoice\tGRV1\t-1710.57", Db.Rows("SELECT Supplier, JournalDesc, Reference, ROUND(Amount, 2) FROM SupplierJournal"));
             AssertProgressReached(screen, 1);
+            // A GRV with no date, then one with a line without a value, is reported and leaves none of its rows.
+            Db.Run("INSERT INTO Kings.GRV_Header (GRV_No, Supplier_Account_No, Supplier_Invoice) VALUES ('GRV2', 'S001', 'SI-78'); INSERT INTO Kings.GRV_Lines (GRV_No, Line_Seq, Item_Code, Line_Value) VALUES ('GRV2', 1, 'A200', 57)");
+            foreach (string change in new[] { "", "UPDATE Kings.GRV_Header SET GRV_Date = '2024-02-02' WHERE GRV_No = 'GRV2'; INSERT INTO Kings.GRV_Lines (GRV_No, Line_Seq, Item_Code) VALUES ('GRV2', 2, 'A200');" })
+            {
+                Db.Run(change);
+                Ui.Get<AccordionControlElement>(screen, "aceGRV").PerformClick();
+                Import(screen);
+                Assert.Equal(new[] { "Import" }, Ui.Shown);
+                Assert.Equal("1/2/1/1", Db.Scalar("SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM GRVLine), '/', (SELECT COUNT(*) FROM AccountsPayable), '/', (SELECT COUNT(*) FROM SupplierJournal)) FROM GRVHeader"));
+            }
         }
 
         [Fact]

@@ -22,8 +22,8 @@ namespace AccImportExport.UserControls
         //Process GRV Import
         private Int64 ProcessGRVList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            // Returns 0 whichever branch runs; the import's outcome shows only in the database
-            // rows written and the progress shown, not in this value.
+            // Returns the number of GRVs that failed: 1 when a GRV throws, which ends the run; 0
+            // when every GRV was imported or skipped as already there.
             Int64 result = 0;
             if (worker.CancellationPending == true)
             {
@@ -37,7 +37,7 @@ namespace AccImportExport.UserControls
 
                 try
                 {
-                    cnt = 1;
+                    cnt = 0;
 
                     FDB = new FeroxDataLib.FeroxDataContext();
 
@@ -45,11 +45,12 @@ namespace AccImportExport.UserControls
                     foreach (var Inv in GRV)
                     {
                         // UI controls are updated with BeginInvoke because this runs on the worker
-                        // thread; cnt is captured by the lambda, so the label can show a later
-                        // value than when the call was queued.
+                        // thread; the lambda captures a copy of the row number taken now, so the
+                        // label shows this record's number even if the worker has moved on.
+                        Int32 row = cnt + 1;
                         this.lblCountProcess.BeginInvoke((MethodInvoker)(() =>
                         {
-                            CounterProcess(cnt.ToString() + " of " + this.bsGRVHeader.Count.ToString());
+                            CounterProcess(row.ToString() + " of " + this.bsGRVHeader.Count.ToString());
                         }));
 
                         // GRVs already held for this supplier and GRV number are skipped, which
@@ -75,7 +76,9 @@ namespace AccImportExport.UserControls
                             GRVList.AddressCode = "";
                             GRVList.User = "";
                             GRVList.Type = "";
-                            GRVList.DeliveryDate = Inv.GRV_Date;
+                            // A GRV with no date throws here, before anything of it is saved,
+                            // since its supplier invoice and journal need the date.
+                            GRVList.DeliveryDate = Inv.GRV_Date.Value;
                             GRVList.SubTotal = 0;
                             GRVList.Discount = 0;
                             GRVList.Exclusive = 0;
@@ -142,11 +145,9 @@ namespace AccImportExport.UserControls
 
                                 TotalIncl = TotalIncl + (Double)ILItem.Line_Value;
 
+                                // The lines are saved with the header below in one SubmitChanges, so
+                                // a line or header that throws leaves none of them in the database.
                                 FDB.GRVLines.InsertOnSubmit(GRVLItem);
-                                // Each line is submitted on its own before the header exists, so
-                                // if a later step throws, the lines already written stay in the
-                                // database without a header.
-                                FDB.SubmitChanges();
                             }
 
                             // Exclusive is derived as inclusive minus the summed line VAT.
@@ -169,9 +170,9 @@ namespace AccImportExport.UserControls
 
                             #region Insert GRV into Supplier Invoice
 
-                            // GRV_Date.Value throws if the source GRV has no date; the outer catch
-                            // then ends the whole run silently, leaving this GRV's lines and
-                            // header saved but no supplier invoice or journal.
+                            // A posting that throws here ends the run through the outer catch,
+                            // which counts it so the user is told; this GRV's lines and header
+                            // stay saved without the postings that did not run.
                             FeroxDataLib.FinancialDLLinq.InsertAccPayable(
                                                         Inv.Supplier_Account_No,
                                                         Inv.Purchase_Order_No,
@@ -225,9 +226,8 @@ namespace AccImportExport.UserControls
 
                         cnt = cnt + 1;
 
-                        // cnt already counts the record just finished plus one, so the percentage
-                        // runs one step ahead and reaches just over 100 on the last record.
-                        // Example: with 4 headers, the fourth record reports 5/4*100 = 125.
+                        // cnt counts the records finished, so the fourth of 4 headers reports
+                        // 4/4*100 = 100.
                         pgBar = (Int32)((float)cnt / (float)this.bsGRVHeader.Count * 100);
 
                         worker.ReportProgress(pgBar);
@@ -240,6 +240,8 @@ namespace AccImportExport.UserControls
                 }
                 catch (Exception)
                 {
+                    // The failed GRV ends the run; it is counted so the user is told.
+                    result++;
                 }
 
                 /***** End of Save in ferox Database *****/
@@ -259,12 +261,13 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Re-enables the import button and hides the progress panel whether the run finished, was
-        /// cancelled or stopped on an error.
+        /// cancelled or stopped on an error, and tells the user when a GRV could not be imported.
         /// </summary>
         private void bgwGRV_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             btnImportInvoice.Enabled = true;
             this.ppGRV.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         #region Supplier
@@ -301,7 +304,7 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Copies each loaded supplier into the accounting database unless one with that number
-        /// already exists; returns 0 whichever branch runs.
+        /// already exists; returns the number of suppliers that could not be imported.
         /// </summary>
         private Int64 ProcessSupplierList(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -325,7 +328,7 @@ namespace AccImportExport.UserControls
                     /***** Start of - Save in ferox Database *****/
                     foreach (var List in Supp)
                     {
-                        // The inner catch lets one bad supplier record be reported and skipped
+                        // The inner catch lets one bad supplier record be counted and skipped
                         // while the loop goes on to the next; in that case cnt is not advanced, so
                         // later counts lag by one.
                         try
@@ -525,16 +528,18 @@ namespace AccImportExport.UserControls
                             }));
                         }
 
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            // XtraMessageBox is shown from the worker thread here, not through
-                            // BeginInvoke, and it blocks that thread until the user closes it.
-                            DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            // The failed supplier is counted for the message shown when the run
+                            // ends, and its pending insert is dropped so later saves do not retry it.
+                            result++;
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
                         }
                     }
                 }
                 catch (Exception)
                 {
+                    result++;
                 }
 
                 /***** End of Save in ferox Database *****/
@@ -552,6 +557,7 @@ namespace AccImportExport.UserControls
         {
             this.btnImportInvoice.Enabled = true;
             this.ppSuppliers.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 

@@ -10,7 +10,8 @@ namespace AccImportExport.UserControls
         /// <summary>
         /// Imports each row of Cust as a customer, skipping account numbers that already exist, and
         /// reports progress to the worker and the form. Each new customer is saved with its own
-        /// SubmitChanges, so customers saved before a failing row stay saved.
+        /// SubmitChanges, so customers saved before a failing row stay saved. Returns the number
+        /// of rows that could not be imported.
         /// </summary>
         private long ProcessCustomerList(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -29,10 +30,9 @@ namespace AccImportExport.UserControls
 
                 try
                 {
-                    // The counter starts at 1 so the label reads "1 of N" for the first row. It is
-                    // raised after each row, so the progress value is one row ahead of the number
-                    // of rows done.
-                    ic = 1;
+                    // The counter holds the number of rows done: the label shows it plus one, so it
+                    // reads "1 of N" for the first row, and the progress value is the rows done.
+                    ic = 0;
                     // A new context is made for each run, so no pending inserts carry over from an
                     // earlier import.
                     this.FDB = new FeroxDataLib.FeroxDataContext();
@@ -43,9 +43,12 @@ namespace AccImportExport.UserControls
                         // the loop moves on to the next one.
                         try
                         {
+                            // The delegates get copies of the counter taken now, so they show this
+                            // row even when the worker has moved on before they run.
+                            int row = ic + 1;
                             lblCountProcess.BeginInvoke((MethodInvoker)delegate ()
                             {
-                                CounterProcess(ic.ToString() + " of " + Cust.Count.ToString());
+                                CounterProcess(row.ToString() + " of " + Cust.Count.ToString());
                             });
 
                             // The existence check uses the old account number as text. A customer
@@ -218,21 +221,27 @@ namespace AccImportExport.UserControls
                             ic += 1;
 
                             // Progress is given as a whole percentage from ic and Cust.Count. With
-                            // 50 rows, after the first row ic is 2, so (2 / 50) * 100 gives 4.
+                            // 50 rows, after the first row ic is 1, so (1 / 50) * 100 gives 2.
                             progressPercentage = (int)(((float)ic / (float)Cust.Count) * 100);
                             worker.ReportProgress(progressPercentage);
+                            int done = ic;
                             pgbProcessList.BeginInvoke((MethodInvoker)delegate ()
                             {
-                                PBProcessValue(ic);
+                                PBProcessValue(done);
                             });
                         }
                         catch (Exception)
                         {
+                            // The row is skipped but counted, and its pending insert is dropped so
+                            // the next rows' saves do not retry it.
+                            iCount++;
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
+                    iCount++;
                 }
             }
             return iCount;
@@ -249,12 +258,13 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Turns the import button back on and hides the progress panel, whether the run ended
-        /// normally or was cancelled.
+        /// normally or was cancelled, and tells the user how many rows could not be imported.
         /// </summary>
         private void bgwProcessCust_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             btnImportInvoice.Enabled = true;
             ppCust.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -282,7 +292,7 @@ namespace AccImportExport.UserControls
         /// <summary>
         /// Imports each stock item, adds the group and category codes it needs for Division, and
         /// makes sure it has a warehouse record for Division. This happens whether the item is new
-        /// or already there.
+        /// or already there. Returns the number of items that could not be imported.
         /// </summary>
         private long ProcessStockList(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -454,11 +464,16 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception ex)
                         {
+                            // The item is skipped but counted, and its pending insert is dropped so
+                            // the next items' saves do not retry it.
+                            iCount++;
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
+                    iCount++;
                 }
             }
             return iCount;
@@ -466,12 +481,13 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Looks up the source group name for the code and splits it on " - ". The result may have
-        /// one part or more than two, and only the first two parts are used.
+        /// one part or more than two, and only the first two parts are used. A code with no group
+        /// record stands for its own name.
         /// </summary>
         private string[] GetItemGroupBrand(string GroupString)
         {
             string[] Codes = new string[2];
-            string temp = this.CDB.Stock_Groups.Where(x => x.Group_Code == GroupString).Select(x => x.Group_Name).FirstOrDefault();
+            string temp = this.CDB.Stock_Groups.Where(x => x.Group_Code == GroupString).Select(x => x.Group_Name).FirstOrDefault() ?? GroupString;
             Codes = temp.Split(new string[] { " - " }, StringSplitOptions.None);
             return Codes;
         }
@@ -534,6 +550,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppStock.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -553,12 +570,11 @@ namespace AccImportExport.UserControls
                                    join DNL in CDB.DebitNote_Lines on DN.DebitNote_No equals DNL.DebitNote_No
                                    select new DBNJournal
                                    {
-                                       // The casts to double and DateTime need the line value and
-                                       // the note date to be present. A null in either stops the
-                                       // whole load at ToList.
-                                       Amount = (double)DNL.Line_Value,
+                                       // A line with no value is taken as 0 and a note with no date
+                                       // as DateTime.MinValue, so a null does not stop the load.
+                                       Amount = DNL.Line_Value ?? 0,
                                        CustNumber = DN.Customer_Account_No,
-                                       DebitNoteDate = (DateTime)DN.DebitNote_Date,
+                                       DebitNoteDate = DN.DebitNote_Date ?? DateTime.MinValue,
                                        DebitNoteNo = DN.DebitNote_No,
                                        Reason = DNL.Free_Text,
                                        RefNumber = DN.Reference_No
@@ -574,7 +590,7 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Posts each debit-note row as a customer journal entry, unless a matching journal already
-        /// exists.
+        /// exists. Returns 1 when a row throws, which ends the run, else 0.
         /// </summary>
         private long ProcessDebitNoteJournals(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -604,10 +620,12 @@ namespace AccImportExport.UserControls
                             // this same list, so it equals the number of rows.
                             CounterProcess(ic.ToString() + " of " + this.bsDBNJournal.Count.ToString());
                         });
-                        // A row counts as already posted when the customer, the "DEBIT Note" type, the
-                        // amount, the date and the reference all match. Two lines of the same note
-                        // with the same value match each other, so only the first one is posted.
-                        if (!Classes.FeroxClass.IsCustomCustomerJournal(DRCR.CustNumber, "DEBIT Note", (double)DRCR.Amount, Convert.ToDateTime(DRCR.DebitNoteDate), DRCR.RefNumber))
+                        // A row counts as already posted when the books hold as many journals with
+                        // its customer, the "DEBIT Note" type, its amount, date and reference as
+                        // the list has such rows up to this one, so two lines of the same note
+                        // with the same value are both posted.
+                        int sameRows = this.DebitNJournals.Take(ic).Count(x => x.CustNumber == DRCR.CustNumber && x.Amount == DRCR.Amount && x.DebitNoteDate == DRCR.DebitNoteDate && x.RefNumber == DRCR.RefNumber);
+                        if (this.FDB.Journals.Count(J => J.Client == DRCR.CustNumber && J.JournalDesc == "DEBIT Note" && J.Amount == DRCR.Amount && J.JournalDate == DRCR.DebitNoteDate && J.Reference == DRCR.RefNumber) < sameRows)
                         {
                             FeroxDataLib.FinancialDLLinq.InsertCustJournal(DRCR.CustNumber, Convert.ToDateTime(DRCR.DebitNoteDate), "DEBIT Note", DRCR.RefNumber, (double)DRCR.Amount, "", "", 0d, ferox.PubClass.PUserName, false, (System.Data.SqlClient.SqlConnection)null);
                         }
@@ -623,6 +641,8 @@ namespace AccImportExport.UserControls
                 }
                 catch (Exception ex)
                 {
+                    // The failed row ends the run; it is counted so the user is told.
+                    iCount++;
                 }
             }
             return iCount;
@@ -637,6 +657,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppDebitNotes.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
