@@ -79,6 +79,13 @@ namespace AccImportExport.Tests
             // Inclusive is the sum of the line values, VAT the sum of the line VAT, Exclusive the difference.
             Assert.Equal("AR1\tC002\t285.0000\t35.0000\t250.0000,IN1\tC001\t10830.0000\t1330.0000\t9500.0000",
                 Db.Rows("SELECT InvoiceNumber, CustomerNumber, Inclusive, VAT, Exclusive FROM InvoiceHeader ORDER BY 1"));
+            // An invoice that fails on its second line (no VAT amount) keeps none of its lines, and the user is told.
+            Db.Run("INSERT INTO Kings.Invoice_Header (Invoice_No, Customer_Account_No, Invoice_Date, Warehouse_Code) VALUES ('IN2', 'C001', '2024-03-02', 'MAIN');" +
+                "INSERT INTO Kings.Invoice_Lines (Invoice_No, Line_Seq, Item_Code, Line_Value, VAT_Amount, Delete_Record) VALUES ('IN2', 1, 'A200', 285, 35, 'N'), ('IN2', 2, 'A200', 114, NULL, 'N')");
+            Ui.Get<RadioGroup>(screen, "rgInvoices").SelectedIndex = 0;
+            Import(screen);
+            Assert.Equal("2/3", Db.Scalar("SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InvoiceLine)) FROM InvoiceHeader"));
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
         }
 
         [Fact]
@@ -90,6 +97,12 @@ namespace AccImportExport.Tests
             // With branches in use the payment carries the branch of the note's warehouse.
             Assert.Equal("CN1\tC001\t399\tCredit Note\tB1", Db.Rows("SELECT Receipt_Number, CustomerNumber, AmountDue, Payment_Type, BranchCode FROM Payment"));
             AssertProgressReached(screen, 1);
+            // A note whose second line has no VAT amount keeps none of its lines, also when imported again, and the user is told.
+            Db.Run("INSERT INTO Kings.CreditNote_Header (CreditNote_No, Customer_Account_No, CreditNote_Date, Warehouse_Code) VALUES ('CN2', 'C001', '2024-03-07', 'MAIN');" +
+                "INSERT INTO Kings.CreditNote_Lines (CreditNote_No, Line_Seq, Item_Code, Line_Value, VAT_Amount, Delete_Record) VALUES ('CN2', 1, 'A200', 285, 35, 'N'), ('CN2', 2, 'A200', 114, NULL, 'N')");
+            Ui.Get<AccordionControlElement>(screen, "aceCreditNoes").PerformClick();
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM CreditNoteLine), '/', (SELECT COUNT(*) FROM Payment)) FROM CreditNoteHeader", "1/2/1");
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
         }
 
         [Fact]
@@ -110,6 +123,11 @@ namespace AccImportExport.Tests
             Assert.Equal("INV-1\tInvoice\t1000,CRN-1\tCredit\t-200,RCP-1\tPayment\t-300,ADJ-1\tCredit Adjustment\t-50,ADJ-2\tDebit Adjustment\t80",
                 Db.Rows("SELECT Reference, JournalDesc, Amount FROM Journal ORDER BY JournalDate"));
             AssertProgressReached(screen, 6);
+            // A transaction with no amount stops the import, and the user is told.
+            Db.Run("INSERT INTO Kings.Debtor_Transactions (Customer_Account_No, Transaction_Date, Transaction_Reference, Transaction_Type, Transaction_Amount, Transaction_Seq_No) VALUES ('C001', '2024-01-16', 'INV-2', '1', NULL, 7)");
+            Ui.Get<AccordionControlElement>(screen, "aceJournals").PerformClick();
+            Import(screen);
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
         }
 
         [Fact]
@@ -167,6 +185,12 @@ namespace AccImportExport.Tests
             Assert.Equal("000001\tSN111\tGRV\t,000001\tSN333\tGRV\t,000002\tSN222\tINVOICE\tIN1", Db.Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber ORDER BY 1, 2"));
             Assert.Equal("IN1\tSN222\t000002", Db.Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
             AssertProgressReached(screen, 3);
+            // A row with no received date, and one sold on an invoice still open in the books (no closed date), get all their records.
+            Db.Run("INSERT INTO Kings.Gun_Register (Stock_No, Stock_Code, Serial_No, Date_Received, Supplier_Account_No, Indent_Doc_No, Customer_Account_No, Invoice_No, Dealer_Code, Warehouse_Code)" +
+                " VALUES ('000003', 'R100', 'SN444', NULL, 'S001', 'GRV1', NULL, NULL, 'D1', 'MAIN'), ('000004', 'R100', 'SN555', '2024-02-01', 'S001', 'GRV1', 'C001', 'IN2', 'D1', 'MAIN');" +
+                "SET sql_mode = ''; INSERT INTO Ferox.InvoiceHeader (InvoiceNumber, CustomerNumber) VALUES ('IN2', 'C001')");
+            Ui.Get<AccordionControlElement>(screen, "aceFASoldNotDisp").PerformClick();
+            ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "5/5/7/2");
         }
     }
 }

@@ -19,7 +19,8 @@ namespace AccImportExport.UserControls
         /// <summary>
         /// Imports each row of FAReg that is not already in the register: one FIREARMSALL row, one
         /// GRV serial transaction, one InventorySerialNumber and, for rows sold to a customer, an
-        /// InvoiceSerial and an INVOICE serial transaction. Always returns zero.
+        /// InvoiceSerial and an INVOICE serial transaction. Returns the number of rows that could
+        /// not be imported.
         /// </summary>
         private long ProcessFirearmsList(System.ComponentModel.BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -40,9 +41,9 @@ namespace AccImportExport.UserControls
                     // handled.
                     count = 1;
                     FDB = new FeroxDataLib.FeroxDataContext();
-                    // Each row has its own try block, so a row that throws is skipped and the loop
-                    // carries on with the next one. When that happens, count, the progress bar and
-                    // the percentage are not advanced for that row.
+                    // Each row has its own try block, so a row that throws is skipped, counted in
+                    // the result, and the loop carries on with the next one. When that happens,
+                    // count, the progress bar and the percentage are not advanced for that row.
                     foreach (Gun_Register F in FAReg)
                     {
                         try
@@ -103,10 +104,8 @@ namespace AccImportExport.UserControls
                                 inv.AlternateSerialNumber = F.Stock_No ;
                                 inv.CostPrice = 0;
                                 inv.Dispatched =false;
-                                // The ?.Value reads of Date_Received below throw when it is null.
-                                // That throw is swallowed by the per-row catch after the register
-                                // row has already been saved, so the serial records for that row
-                                // are never written.
+                                // A null Date_Received stays null here; the serial transactions,
+                                // which need a date, take the import date instead.
                                 inv.DispDate = F.Date_Received ;
                                 inv.FARegID = iFACODE ;
                                 inv.GRVNumber = F.Indent_Doc_No ;
@@ -127,7 +126,7 @@ namespace AccImportExport.UserControls
                                 st.SerialNumber = F.Serial_No.ToUpper();
                                 st.TransactionNumber = F.Indent_Doc_No;
                                 st.TransactionType = "GRV";
-                                st.TransDate =F.Date_Received .Value ;
+                                st.TransDate =F.Date_Received ?? DateTime.Now ;
                                 st.User = "Imported";
                                 st.Warehouse =F.Warehouse_Code ;
                                 FDB.SerialTransactions.InsertOnSubmit(st);
@@ -156,10 +155,9 @@ namespace AccImportExport.UserControls
                                     STInv.TransactionNumber = F.Invoice_No;
                                     STInv.TransactionType = "INVOICE";
                                     // Uses the invoice's ClosedDate when a matching invoice header
-                                    // exists, otherwise the received date. If the header exists
-                                    // but ClosedDate is null, .Value throws and the row is
-                                    // dropped.
-                                    STInv.TransDate =FDB.InvoiceHeaders.Where (x =>x.InvoiceNumber.Trim () == F.Invoice_No.Trim()).Select (x =>x.InvoiceNumber).FirstOrDefault () != null ? FDB.InvoiceHeaders.Where (x =>x.InvoiceNumber.Trim () == F.Invoice_No.Trim()).Select (x =>x.ClosedDate).FirstOrDefault ().Value  : F.Date_Received.Value ;
+                                    // has one, otherwise the received date, or the import date when
+                                    // that is null too.
+                                    STInv.TransDate =FDB.InvoiceHeaders.Where (x =>x.InvoiceNumber.Trim () == F.Invoice_No.Trim()).Select (x =>x.InvoiceNumber).FirstOrDefault () != null ? FDB.InvoiceHeaders.Where (x =>x.InvoiceNumber.Trim () == F.Invoice_No.Trim()).Select (x =>x.ClosedDate).FirstOrDefault () ?? F.Date_Received ?? DateTime.Now : F.Date_Received ?? DateTime.Now ;
                                     STInv.User = "Imported";
                                     STInv.Warehouse = F.Warehouse_Code;
                                     FDB.SerialTransactions.InsertOnSubmit(STInv);
@@ -184,12 +182,17 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception )
                         {
+                            // The row's inserts that did not go through are dropped, so the next
+                            // row's submit does not retry them.
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            result++;
                         }
                     }
 
                 }
                 catch (Exception )
                 {
+                    result++;
                 }
 
             }
@@ -206,6 +209,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppFirearms.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
         /// <summary>
@@ -232,7 +236,8 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Imports each credit note that is not already present as a header with its lines, then
-        /// posts a customer payment for the gross amount. Always returns zero.
+        /// posts a customer payment for the gross amount. Returns the number of credit notes that
+        /// could not be imported.
         /// </summary>
         private long ProcessCreditList(System.ComponentModel.BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -321,15 +326,12 @@ namespace AccImportExport.UserControls
                                     CL.CreditQty = 0;
                                     CL.Serialnumber ="";
                                     // VAT_Amount and Line_Value are read with .Value, so a null on
-                                    // any line throws and skips the rest of that credit note.
+                                    // any line throws and skips that credit note.
                                     vatoncom += (double)IL.VAT_Amount.Value;
                                     gross += (double)IL.Line_Value.Value;
+                                    // The lines are submitted together with the header below, so
+                                    // a note that fails keeps none of its lines.
                                     FDB.CreditNoteLines.InsertOnSubmit(CL);
-                                    // Lines are submitted one at a time before the header. If a
-                                    // later line fails, the earlier lines stay saved with no
-                                    // header, and the duplicate check will not catch them on a
-                                    // rerun.
-                                    FDB.SubmitChanges();
                                 }
                                 // Line_Value is treated as VAT-inclusive. For example, a gross of
                                 // 115 with VAT of 15 gives an exclusive amount of 100.
@@ -341,7 +343,8 @@ namespace AccImportExport.UserControls
                                 FDB.CreditNoteHeaders.InsertOnSubmit(CH);
                                 FDB.SubmitChanges();
                                 // The payment is posted after the header is saved, so a failure
-                                // here leaves a credit note with no matching payment.
+                                // here leaves a credit note with no matching payment; it is
+                                // counted in the result like any failed note.
                                 FinancialDLLinq.InsertCustPayment(Inv.CreditNote_No, 
                                     Convert.ToDateTime(Inv.CreditNote_Date), Inv.Customer_Account_No, 
                                     "", "", "", "Imported", gross,0,0,0,0,0,0,Inv.CreditNote_No, 0, "Credit Note",0, "Imported", "Imported","0",0,"", BranchCode, null);
@@ -356,12 +359,17 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception )
                         {
+                            // The row's inserts that did not go through are dropped, so the next
+                            // row's submit does not retry them.
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            result++;
                         }
                     }
 
                 }
                 catch (Exception )
                 {
+                    result++;
                 }
 
             }
@@ -377,6 +385,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCustCredits.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 
@@ -406,7 +415,8 @@ namespace AccImportExport.UserControls
 
         /// <summary>
         /// Posts customer journals from the source debtor transactions. Unlike the other imports,
-        /// this loop has no per-row try block, so the first failing row stops the whole import.
+        /// this loop has no per-row try block, so the first failing row stops the whole import;
+        /// the result is then 1.
         /// </summary>
         private long ProcessDebtorJournals(System.ComponentModel.BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -527,6 +537,7 @@ namespace AccImportExport.UserControls
                 }
                 catch (Exception )
                 {
+                    result++;
                 }
 
             }
@@ -542,6 +553,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCustJournals.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 

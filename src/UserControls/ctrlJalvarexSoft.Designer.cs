@@ -44,9 +44,10 @@ namespace AccImportExport.UserControls
                             foreach (var Inv in CIVH)
                             {
 
+                                int row = counter1;
                                 this.lblCountProcess.BeginInvoke(new MethodInvoker(() =>
                                 {
-                                    CounterProcess(counter1.ToString() + " of " + bsJalvarexInvoiceHeader.Count.ToString());
+                                    CounterProcess(row.ToString() + " of " + bsJalvarexInvoiceHeader.Count.ToString());
                                 }));
 
                                 if (!AccImportExport.Classes.FeroxClass.IsCustomerInvoice(Inv.Invoice_No, Inv.Customer_Account_No))
@@ -156,9 +157,8 @@ namespace AccImportExport.UserControls
                                         VATAmnt = VATAmnt + (double) ILItem.VAT_Amount;
                                         TotalInc = TotalInc + (double) ILItem.Line_Value;
 
+                                        // Submitted with the header below, so a failed invoice keeps no lines.
                                         FDB.InvoiceLines.InsertOnSubmit(ii);
-                                        FDB.SubmitChanges();
-                                        
                                     }
 
                                     SubTot = TotalInc - VATAmnt;
@@ -189,9 +189,10 @@ namespace AccImportExport.UserControls
                             foreach (var Inv in CIVHA)
                             {
 
+                                int row = counter1;
                                 this.lblCountProcess.BeginInvoke(new MethodInvoker(() =>
                                 {
-                                    CounterProcess(counter1.ToString() + " of " + bsJalvarexInvoiceHeader.Count.ToString());
+                                    CounterProcess(row.ToString() + " of " + bsJalvarexInvoiceHeader.Count.ToString());
                                 }));
 
                                 if (!AccImportExport.Classes.FeroxClass.IsCustomerInvoice(Inv.Invoice_No, Inv.Customer_Account_No))
@@ -301,9 +302,8 @@ namespace AccImportExport.UserControls
                                         VATAmnt = VATAmnt + (double)ILItem.VAT_Amount;
                                         TotalInc = TotalInc + (double)ILItem.Line_Value;
 
+                                        // Submitted with the header below, so a failed invoice keeps no lines.
                                         FDB.InvoiceLines.InsertOnSubmit(ii);
-                                        FDB.SubmitChanges();
-                                        
                                     }
 
                                     SubTot = TotalInc - VATAmnt;
@@ -337,6 +337,8 @@ namespace AccImportExport.UserControls
                 }
                 catch (Exception)
                 {
+                    // The run stopped on a failed invoice.
+                    counter++;
                 }
             }
 
@@ -352,6 +354,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             progressPanel1.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         
         private void acePayments_Click(object sender, EventArgs e)
@@ -469,11 +472,14 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception)
                         {
+                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            counter++;
                         }
                     }
                 }
                 catch (Exception)
                 {
+                    counter++;
                 }
             
             }
@@ -490,6 +496,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCashReceipts.Visible = false;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void aceFASoldNotDisp_Click(object sender, EventArgs e)
