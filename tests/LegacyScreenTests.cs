@@ -185,12 +185,15 @@ namespace AccImportExport.Tests
             Assert.Equal("000001\tSN111\tGRV\t,000001\tSN333\tGRV\t,000002\tSN222\tINVOICE\tIN1", Db.Rows("SELECT s.AlternateSerialNumber, s.SerialNumber, s.Objecttype, s.Objectnumber FROM InventorySerialNumber s JOIN FIREARMSALL f ON f.ID = s.FARegID AND f.SERNUM = s.SerialNumber ORDER BY 1, 2"));
             Assert.Equal("IN1\tSN222\t000002", Db.Rows("SELECT i.InvoiceNumber, i.SerialNumber, f.REG FROM InvoiceSerial i JOIN FIREARMSALL f ON f.ID = i.FARegID"));
             AssertProgressReached(screen, 3);
-            // A row with no received date, and one sold on an invoice still open in the books (no closed date), get all their records.
+            // A row with no received date, and one sold on an invoice still open in the books (no closed date), get all their records;
+            // a row with no stock code is not imported, and the user is told.
             Db.Run("INSERT INTO Kings.Gun_Register (Stock_No, Stock_Code, Serial_No, Date_Received, Supplier_Account_No, Indent_Doc_No, Customer_Account_No, Invoice_No, Dealer_Code, Warehouse_Code)" +
-                " VALUES ('000003', 'R100', 'SN444', NULL, 'S001', 'GRV1', NULL, NULL, 'D1', 'MAIN'), ('000004', 'R100', 'SN555', '2024-02-01', 'S001', 'GRV1', 'C001', 'IN2', 'D1', 'MAIN');" +
+                " VALUES ('000003', 'R100', 'SN444', NULL, 'S001', 'GRV1', NULL, NULL, 'D1', 'MAIN'), ('000004', 'R100', 'SN555', '2024-02-01', 'S001', 'GRV1', 'C001', 'IN2', 'D1', 'MAIN')," +
+                " ('000005', NULL, 'SN666', '2024-02-01', 'S001', 'GRV1', NULL, NULL, 'D1', 'MAIN');" +
                 "SET sql_mode = ''; INSERT INTO Ferox.InvoiceHeader (InvoiceNumber, CustomerNumber) VALUES ('IN2', 'C001')");
             Ui.Get<AccordionControlElement>(screen, "aceFASoldNotDisp").PerformClick();
             ImportTwice(screen, "SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM InventorySerialNumber), '/', (SELECT COUNT(*) FROM SerialTransaction), '/', (SELECT COUNT(*) FROM InvoiceSerial)) FROM FIREARMSALL", "5/5/7/2");
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
         }
     }
 }
