@@ -582,7 +582,7 @@ CREATE TABLE `Payment` (
     `Cheque`           DOUBLE,
     `CreditCard`       DOUBLE,
     `Voucher`          DOUBLE,
-    `BankTransfer`     INT NOT NULL,
+    `BankTransfer`     DOUBLE NOT NULL,
     `Change`           DOUBLE,
     `Cashed_Up`        BOOLEAN NOT NULL,
     `Payment_Type`     VARCHAR(20),

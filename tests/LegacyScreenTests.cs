@@ -150,7 +150,7 @@ namespace AccImportExport.Tests
             Import(screen);
             Ui.Get<AccordionControlElement>(screen, "acePayments").PerformClick();
             ImportTwice(screen, "SELECT COUNT(*) FROM Payment", "2");
-            Assert.Equal("1\tIN1\t500\t0\tB1\t1,2\tAR1\t150\t150\tNA\t2", Db.Rows("SELECT Receipt_Number, InvoiceNumber, AmountDue, BankTransfer, BranchCode, Loyalty FROM Payment ORDER BY 1"));
+            Assert.Equal("1\tIN1\t500\t0\tB1\t1,2\tAR1\t150.55\t150.55\tNA\t2", Db.Rows("SELECT Receipt_Number, InvoiceNumber, AmountDue, BankTransfer, BranchCode, Loyalty FROM Payment ORDER BY 1"));
             AssertProgressReached(screen, 2);
             // The grid then lists only receipts after the last one imported.
             Db.Run("INSERT INTO Kings.Cash_Receipts VALUES (3, 'C001', 'IN1', '2024-03-12', 20, 20, 0, 0, 0, 0, 'R1')");

@@ -633,7 +633,7 @@ namespace FeroxDataLib
         [Column(DbType = "Float")] public double? Cheque { get; set; }
         [Column(DbType = "Float")] public double? CreditCard { get; set; }
         [Column(DbType = "Float")] public double? Voucher { get; set; }
-        [Column(DbType = "Int NOT NULL")] public int BankTransfer { get; set; }
+        [Column(DbType = "Float NOT NULL")] public double BankTransfer { get; set; }
         [Column(DbType = "Float")] public double? Change { get; set; }
         [Column(DbType = "Bit NOT NULL")] public bool Cashed_Up { get; set; }
         [Column(DbType = "NVarChar(20)")] public string Payment_Type { get; set; }

@@ -26,7 +26,7 @@ namespace FeroxDataLib
         // cashed up. The connection is not used.
         public static void InsertCustPayment(string invoiceNumber, DateTime paymentDate, string customerNumber, string customerName,
             string customerAccount, string jobNumber, string user, double amountDue, double cash, double cheque, double creditCard,
-            double voucher, int bankTransfer, double change, string receiptNumber, int cashedUp, string paymentType, int account,
+            double voucher, double bankTransfer, double change, string receiptNumber, int cashedUp, string paymentType, int account,
             string tillNo, string cashDrawer, string voucherNumber, double loyalty, string reference, string branchCode,
             SqlConnection connection = null)
         {

@@ -431,7 +431,7 @@ namespace AccImportExport.UserControls
                                 ii.Cheque = P.Cheque_Amount;
                                 ii.CreditCard = P.Credit_Card_Amount;
                                 ii.Voucher = P.Voucher_Amount;
-                                ii.BankTransfer = Convert.ToInt32(P.EFT_Amount);
+                                ii.BankTransfer = Convert.ToDouble(P.EFT_Amount);
                                 ii.Change = 0;
                                 ii.Receipt_Number = P.Receipt_No.ToString();
                                 ii.Cashed_Up = true;

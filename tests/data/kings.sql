@@ -29,7 +29,7 @@ INSERT INTO Debtor_Transactions (Customer_Account_No, Transaction_Date, Transact
 VALUES ('C001', '2024-01-10', 'INV-1', '1', 1000, 1), ('C001', '2024-01-11', 'CRN-1', '2', 200, 2), ('C001', '2024-01-12', 'RCP-1', '3', 300, 3),
        ('C001', '2024-01-13', 'ADJ-1', '4', -50, 4), ('C001', '2024-01-14', 'ADJ-2', '4', 80, 5), ('C001', '2024-01-15', 'X-1', '6', 999, 6);
 -- Receipts against IN1 and AR1.
-INSERT INTO Cash_Receipts VALUES (1, 'C001', 'IN1', '2024-03-10', 500, 500, 0, 0, 0, 0, 'R1'), (2, 'C002', 'AR1', '2024-03-11', 150, 0, 0, 150, 0, 0, 'R1');
+INSERT INTO Cash_Receipts VALUES (1, 'C001', 'IN1', '2024-03-10', 500, 500, 0, 0, 0, 0, 'R1'), (2, 'C002', 'AR1', '2024-03-11', 150.55, 0, 0, 150.55, 0, 0, 'R1');
 -- Suppliers: S001 holds a dealer's licence, S002 none.
 INSERT INTO Supplier_Master VALUES
  ('S001', 'HOWA', 'Howa Imports', 'PO Box 1', 'Durban', '', '4000', '*', '2 Dock Rd', 'Durban', '4001', '031 555 0100', '', '', 'sales@howa.test', '4100000001', 'A', '', '', 'N'),
