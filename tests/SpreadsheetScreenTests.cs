@@ -67,15 +67,26 @@ namespace AccImportExport.Tests
         {
             var screen = Open(0, Stock, "INSERT INTO Division (DivCode, IsActive) VALUES ('NORTH', TRUE);");
             var inv = Ui.Get<ctrlInventoryExcelSelect>(screen, "InvControl");
+            // Loading from the heading row stops at its word in the quantity column, and the user is told.
+            inv.seRowStart.Value = 0;
+            inv.cmbItemcode.SelectedIndex = 0; inv.cmbDescription.SelectedIndex = 1; inv.cmbOHQty.SelectedIndex = 5;
+            Ui.ClickAndAnswerYes(inv.btnProcessFile);
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
+            inv.seRowStart.Value = 1;
+            // The brand column stands in for a barcode column of text barcodes.
             Process(screen, inv.btnProcessFile, (inv.cmbItemcode, 0), (inv.cmbDescription, 1), (inv.cmbGroup, 2), (inv.cmbType, 3),
-                (inv.cmbBrand, 4), (inv.cmbOHQty, 5), (inv.cmbAVGCost, 6), (inv.cmbLRC, 6), (inv.cmbUnitPrice, 7), (inv.cmbUnits, 8));
+                (inv.cmbBrand, 4), (inv.cmbOHQty, 5), (inv.cmbAVGCost, 6), (inv.cmbLRC, 6), (inv.cmbUnitPrice, 7), (inv.cmbUnits, 8), (inv.cmbBarcode, 4));
             // X300 has no description and is left out.
             Assert.Equal(2, GridRows(screen, "bsInventoryCustom"));
+            // With no division chosen the user is asked for one and nothing is stored.
+            Import(screen, "btnUpdateInventory");
+            Assert.Equal(new[] { "Update" }, Ui.Shown);
+            Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM Inventory"));
             inv.leDivision.EditValue = "NORTH";
             Import(screen, "btnUpdateInventory");
             Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM Inventory"));
             // The price is taken as excluding tax, so VAT (14%) is added.
-            Assert.Equal("3\t5000\t9120.00\tea", Db.Scalar("SELECT OnHandQty, StandardCost, ROUND(UnitPrice, 2), Sise FROM Inventory WHERE PartNumber = 'R100'"));
+            Assert.Equal("3\t5000\t9120.00\tea\tHOWA", Db.Scalar("SELECT OnHandQty, StandardCost, ROUND(UnitPrice, 2), Sise, Barcode FROM Inventory WHERE PartNumber = 'R100'"));
             Assert.Equal("NORTH\t3", Db.Scalar("SELECT WareHouse, OnHandQty FROM InventoryWarehouse WHERE PartNumber = 'R100'"));
             Assert.Equal("NORTH", Db.Scalar("SELECT CodeText FROM Code WHERE CodeType = 'InventoryGroup' AND Code = 'RIFLES'"));
             Assert.Equal("1", Db.Scalar("SELECT COUNT(*) FROM CodeLinksGT WHERE InventoryGroup = 'AMMO' AND InventoryType = 'CENTREFIRE'"));
@@ -101,6 +112,11 @@ namespace AccImportExport.Tests
             Assert.Equal("C0002\t1", Db.Scalar("SELECT CustomerNumber, Hold FROM Customer WHERE AccountNumber = 'C200'"));
             Import(screen, "btnImportCustomers");
             Assert.Equal("2", Db.Scalar("SELECT COUNT(*) FROM Customer"));
+            // A customer whose number the books already give another (one stored without an ID) cannot be added, and the user is told.
+            Db.Run("UPDATE Ferox.Customer SET CustomerNumber = AccountNumber, IdCoNo = NULL WHERE AccountNumber = 'C100'");
+            cust.chkCreateCustNumber.Checked = false;
+            Import(screen, "btnImportCustomers");
+            Assert.Equal(new[] { "Import" }, Ui.Shown);
             // A customer that cannot be stored (here one with no title) fails the call after taking a pool number.
             Assert.ThrowsAny<System.Exception>(() => Classes.FeroxClass.InsertCustomCustomer(new Classes.ACCCustomers.CustomerCustomList { CustNumber = "C900", Name = "No Title" }, true));
         }
@@ -127,7 +143,7 @@ namespace AccImportExport.Tests
             upload.PerformClick();
             // A customer's opening balance and debits are positive, credits negative.
             Assert.Equal("C100:OPBAL:1500 C100:SINV:2500 C100:PMT:-1000 C200:OPBAL:300 C200:SINV:400",
-                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(Client), ':', JournalDesc, ':', Amount) ORDER BY ID SEPARATOR ' ') FROM Journal"));
+                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(Client, ':', JournalDesc, ':', Amount) ORDER BY ID SEPARATOR ' ') FROM Journal"));
             Assert.Equal("2016-03-01 00:00:00.000000\t2017-03-05 00:00:00.000000", Db.Scalar("SELECT MIN(JournalDate), MAX(JournalDate) FROM Journal WHERE Client = 'C100' AND Amount > 0"));
             upload.PerformClick();
             Assert.Equal("5", Db.Scalar("SELECT COUNT(*) FROM Journal"));
@@ -138,11 +154,27 @@ namespace AccImportExport.Tests
             // A supplier's opening balance and credits are negative, debits positive; the opening balance and purchases
             // are payable and payments a debit on the payables, to the cent.
             Assert.Equal("S100:OPBAL:-8000.45 S100:Purchases:-12000.55 S100:CB 1 Payments:5000.25",
-                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(Supplier), ':', JournalDesc, ':', Amount) ORDER BY ID SEPARATOR ' ') FROM SupplierJournal"));
+                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(Supplier, ':', JournalDesc, ':', Amount) ORDER BY ID SEPARATOR ' ') FROM SupplierJournal"));
             Assert.Equal("OPBAL:8000.4500:0.0000 GRV01:12000.5500:0.0000 Payment:0.0000:5000.2500",
                 Db.Scalar("SELECT GROUP_CONCAT(CONCAT(PONumber, ':', Balance, ':', OtherDebit) ORDER BY ID SEPARATOR ' ') FROM AccountsPayable"));
             upload.PerformClick();
             Assert.Equal("3/3", Db.Scalar("SELECT CONCAT(COUNT(*), '/', (SELECT COUNT(*) FROM AccountsPayable)) FROM SupplierJournal"));
+
+            // Rows whose column A holds the account code, as a number or as text, take their date from the Date column,
+            // and uploading them again adds nothing.
+            var csv = Path.Combine(Path.GetTempPath(), "coded-report.csv");
+            File.WriteAllText(csv, "200 : Numeric Account\n200,09/03/2017,REF1,,Ammo,,50\nS100 : Howa Arms\nS100,08/03/2017,GRV02,,Scopes,,700.10\n");
+            Ui.Get<SpreadsheetControl>(screen, "ExclControl").LoadDocument(csv);
+            screen.PopulateSheetListBox();
+            upload.PerformClick();
+            upload.PerformClick();
+            Assert.Equal("200:2017-03-09:-50 S100:2017-03-08:-700.1",
+                Db.Scalar("SELECT GROUP_CONCAT(CONCAT(Supplier, ':', DATE(JournalDate), ':', Amount) ORDER BY ID SEPARATOR ' ') FROM SupplierJournal WHERE ID > 3"));
+            Ui.Get<RadioGroup>(screen, "rgOptions").SelectedIndex = 1;
+            screen.lstExcelIndex.SelectedIndex = 0;
+            upload.PerformClick();
+            upload.PerformClick();
+            Assert.Equal("2017-03-09:-50", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(DATE(JournalDate), ':', Amount)) FROM Journal WHERE Client = '200'"));
         }
 
         [Fact]

@@ -92,6 +92,13 @@ namespace AccImportExport.UserControls
             DialogResult result = XtraMessageBox.Show("Continue to Update Inventory?", "Update", MessageBoxButtons.YesNo,MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
+                // The update works in the chosen division, so with none chosen the user is asked
+                // to pick one and nothing starts.
+                if (InvControl.leDivision.EditValue == null)
+                {
+                    XtraMessageBox.Show("Choose a division first.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // The division is trimmed and upper-cased so code lookups and inserts use one
                 // consistent form.
                 Division = InvControl.leDivision.EditValue.ToString().Trim().ToUpper();

@@ -48,7 +48,7 @@ namespace AccImportExport.UserControls
         /// </summary>
         private long LoadExcelData(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
-            // Nothing below assigns this, so the method always returns 0.
+            // Set to 1 when a row fails and ends the read, so the completed handler can report it.
             long returnvalue = 0;
 
             // Only the list for the chosen option is cleared. The other two lists keep whatever an
@@ -79,7 +79,8 @@ namespace AccImportExport.UserControls
             int PercentDone;
 
             // Cancellation is checked once, here, before any row is read. After the loop starts it
-            // runs through to the last row of the range or until an exception ends it.
+            // runs through to the last row of the range or until an exception ends it, which is
+            // counted in the result.
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
@@ -155,15 +156,14 @@ namespace AccImportExport.UserControls
                                         // whatever TextValue returns for a non-text cell.
                                         md.Description =    valDescription.TextValue;
                                         // The conditions are tested in order. The first match
-                                        // wins: a non-numeric value whose NumericValue is 0 falls
-                                        // back to the item code text. Otherwise a non-zero number
-                                        // is used as digits. Otherwise an empty text value falls
-                                        // back to the item code. Otherwise the barcode text is
-                                        // used. For example, a numeric barcode of 6001234 gives
-                                        // "6001234".
-                                        md.Barcode =        !valBarcode.IsNumeric && valBarcode.NumericValue == 0 ? valItemCode.TextValue :
+                                        // wins: an empty cell falls back to the item code. Otherwise
+                                        // a non-zero number is used as digits. Otherwise an empty
+                                        // text value falls back to the item code. Otherwise the
+                                        // barcode text is used. For example, a numeric barcode of
+                                        // 6001234 gives "6001234".
+                                        md.Barcode =        valBarcode.IsEmpty ? md.ItemCode :
                                                             valBarcode.IsNumeric && valBarcode.NumericValue != 0 ? valBarcode.NumericValue.ToString() :
-                                                            valBarcode.IsText && valBarcode.TextValue == "" ? valItemCode.TextValue :
+                                                            valBarcode.IsText && valBarcode.TextValue == "" ? md.ItemCode :
                                                             valBarcode.TextValue;
                                         // TextValue is null when the cell does not hold text,
                                         // including numeric cells, and "*" is stored in that case.
@@ -655,6 +655,7 @@ namespace AccImportExport.UserControls
                 }
                 catch (Exception)
                 {
+                    returnvalue++;
                 }
             }
 

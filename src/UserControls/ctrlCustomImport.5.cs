@@ -64,7 +64,7 @@ namespace AccImportExport.UserControls
 				default:
 					break;
 			}
-            
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
         #region Inventory
@@ -76,7 +76,7 @@ namespace AccImportExport.UserControls
 		/// <summary>
 		/// Runs on the worker thread. For each item it inserts the item when the code is new, or
 		/// updates it when updates are allowed. It then adds a warehouse line for the division if
-		/// one is missing. The return value is always 0.
+		/// one is missing. The return value is 1 when a failed item ended the run, else 0.
 		/// </summary>
 		private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
 		{
@@ -92,16 +92,17 @@ namespace AccImportExport.UserControls
 			{
 				int i = 0,_Process=0;
 
-				// Any exception ends the whole loop and is swallowed, so the remaining items are
-				// left unprocessed and no error reaches the completed handler.
+				// Any exception ends the whole loop, so the remaining items are left unprocessed;
+				// the failure is counted in res and reported by the completed handler.
 				try
 				{
 					i = 1;
 					foreach (InventoryCustom inv in InventoryList)
 					{
-						// The lambda captures i itself, not its current value, so the label shows
-						// whatever i holds when the UI thread gets to it.
-						lblCountProcess.BeginInvoke( (MethodInvoker)(() => CounterProcess(i.ToString() + " of " + InventoryList.Count.ToString())));
+						// The lambda captures a copy of i, so the label shows this item's number
+						// even when the UI thread gets to it later.
+						int n = i;
+						lblCountProcess.BeginInvoke( (MethodInvoker)(() => CounterProcess(n.ToString() + " of " + InventoryList.Count.ToString())));
 
 						InventoryCustom ic = new InventoryCustom();
 						ic.ItemCode = inv.ItemCode;
@@ -168,7 +169,7 @@ namespace AccImportExport.UserControls
 					}
 				}
 				catch (Exception ex)
-				{ }
+				{ res++; }
 			}
 			return res;
 		}
@@ -187,6 +188,7 @@ namespace AccImportExport.UserControls
 			progressPanel1.Visible = false;
 
 			bsInventoryCustom.DataSource = InventoryList;
+			if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
         #endregion
         #region CustomerSupplierSelectionEvents
@@ -281,7 +283,7 @@ namespace AccImportExport.UserControls
         }
         /// <summary>
         /// Inserts customers that are not yet found. Existing customers are left unchanged, even
-        /// when updates are allowed.
+        /// when updates are allowed. Returns the number of customers that failed.
         /// </summary>
         private long ProcessListCust(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -325,8 +327,10 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception ex)
                         {
-                            // On a failure the row is skipped before i is incremented. Later rows
-                            // reuse the same number, and the progress stays behind the row count.
+                            // On a failure the row is counted in res and skipped before i is
+                            // incremented. Later rows reuse the same number, and the progress
+                            // stays behind the row count.
+                            res++;
                             continue;
                         }
                         i++;
@@ -337,7 +341,7 @@ namespace AccImportExport.UserControls
                     }
                 }
                 catch (Exception ex)
-                { }
+                { res++; }
             }
             return res;
         }
@@ -352,6 +356,7 @@ namespace AccImportExport.UserControls
             progressPanel3.Visible = false;
 
             bsCustomerCustomList.DataSource = CustomerList;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
         #region Supplier
@@ -395,7 +400,7 @@ namespace AccImportExport.UserControls
         }
         /// <summary>
         /// Inserts suppliers whose SupplierNumber is not yet found. Existing suppliers are left
-        /// unchanged, even when updates are allowed.
+        /// unchanged, even when updates are allowed. Returns the number of suppliers that failed.
         /// </summary>
         private long ProcessListSupp(BackgroundWorker worker, DoWorkEventArgs e)
         {
@@ -437,8 +442,9 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception ex)
                         {
-                            // A failed supplier is skipped without advancing i, so the displayed
-                            // count and the percentage fall behind.
+                            // A failed supplier is counted in res and skipped without advancing
+                            // i, so the displayed count and the percentage fall behind.
+                            res++;
                             continue;
                         }
                         i++;
@@ -449,7 +455,7 @@ namespace AccImportExport.UserControls
                     }
                 }
                 catch (Exception ex)
-                { }
+                { res++; }
             }
             return res;
         }
@@ -459,6 +465,7 @@ namespace AccImportExport.UserControls
             progressPanel4.Visible = false;
 
             bsSupplierCustomList.DataSource = SupplierList;
+            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
     }

@@ -20,16 +20,17 @@ namespace AccImportExport.UserControls
         /// </summary>
         private void btnGetRows14_Click(object sender, EventArgs e)
         {
-            // Column aliases: rC1, rC_1 and rC_321 read column A; rC2, rC_2, rC_3 and rC_4 read
+            // Column aliases: rC1 and rC_321 read column A; rC2, rC_1, rC_2, rC_3 and rC_4 read
             // column B; rC3 and rC_31 read column C; rC_12 reads column E; rC_5 reads column F;
             // rC_6 reads column G. The codes compared below ("SINV", "Purchases" and so on)
-            // therefore come from column B.
+            // therefore come from column B. rC_1 is the report's Date column, read for rows whose
+            // column A holds the account code rather than a date.
             Range rC1 = ActiveSheet.Columns[0];
             Range rC2 = ActiveSheet.Columns[1];
             Range rC3 = ActiveSheet.Columns[2];
             Range rC_2 = ActiveSheet.Columns[1];
             Range rC_3 = ActiveSheet.Columns[1];
-            Range rC_1 = ActiveSheet.Columns[0];
+            Range rC_1 = ActiveSheet.Columns[1];
             Range rC_4 = ActiveSheet.Columns[1];
             Range rC_5 = ActiveSheet.Columns[5];
             Range rC_6 = ActiveSheet.Columns[6];
@@ -63,14 +64,14 @@ namespace AccImportExport.UserControls
                         if (rC1[i].Value.IsText && rC1[i].Value.TextValue.Contains("Accounts")) continue;
                         if (rC2[i].Value.IsText && rC2[i].Value.TextValue.Contains("Date")) continue;
 
-                        // Only the text before the first colon is kept, and only leading spaces
-                        // are removed. For " 1001 : Acme", the code is "1001 " with its trailing
-                        // space. Later matches compare with Trim() for this reason.
+                        // Only the text before the first colon is kept, with the spaces around it
+                        // removed. For " 1001 : Acme", the code is "1001", the same code the
+                        // numeric-code rows below post to.
                         if (rC1[i].Value.IsText &&
                              rC1[i].Value.TextValue.Contains(":"))
                         {
                             var codeName = rC1[i].Value.TextValue.Split(new string[] { ":" }, StringSplitOptions.None);
-                            clientCust = codeName[0].TrimStart();
+                            clientCust = codeName[0].Trim();
                         }
                         if (rC1[i].Value.IsText &&
                               rC1[i].Value.TextValue.Contains("Opening"))
@@ -136,20 +137,19 @@ namespace AccImportExport.UserControls
 
                         // This handles rows where column A holds the account code as a number. The
                         // number is truncated to an int and compared with the trimmed current
-                        // code, so 1001.0 matches "1001 ".
+                        // code, so 1001.0 matches "1001".
                         if (rC1[i].Value.IsNumeric &&
                             Convert.ToInt32(rC1[i].Value.NumericValue).ToString() == clientCust.Trim())
                         {
                             CustomerJournal item = new CustomerJournal();
-                            // Here the date is read from column A as text. A numeric column A has
-                            // no text value, so ParseExact is given whatever TextValue returns for
-                            // that cell.
-                            item.JournalDate = DateTime.ParseExact(rC_1[i].Value.TextValue, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            // Column A holds the code here, so the date is read from the Date
+                            // column: a real date cell is used directly, text must be dd/MM/yyyy.
+                            item.JournalDate = rC_1[i].Value.IsDateTime ? rC_1[i].Value.DateTimeValue : DateTime.ParseExact(rC_1[i].Value.TextValue, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                             item.Code = rC_4[i].Value.TextValue;
                             item.Debit = rC_5[i].Value.IsNumeric ? rC_5[i].Value.NumericValue :
-                                         rC_5[i].Value.IsText ? Convert.ToDouble(rC_5[i].Value.TextValue) : 0;
+                                         rC_5[i].Value.IsText ? rC_5[i].Value.TextValue == "" ? 0 : Convert.ToDouble(rC_5[i].Value.TextValue) : 0;
                             item.Credit = rC_6[i].Value.IsNumeric ? rC_6[i].Value.NumericValue :
-                                          rC_6[i].Value.IsText ? Convert.ToDouble(rC_6[i].Value.TextValue) : 0;
+                                          rC_6[i].Value.IsText ? rC_6[i].Value.TextValue == "" ? 0 : Convert.ToDouble(rC_6[i].Value.TextValue) : 0;
                             // If column A holds text the client is that text. Otherwise the
                             // numeric code is turned into a string the same way as in the match
                             // above.
@@ -159,7 +159,8 @@ namespace AccImportExport.UserControls
 
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0;
 
-                            if (!MelvinixClass.IsCustomCustomerJournal(item.Client, item.Ref, theAmount, item.JournalDate, item.Ref))
+                            // The insert stores the code as the description, so the check reads it.
+                            if (!MelvinixClass.IsCustomCustomerJournal(item.Client, item.Code, theAmount, item.JournalDate, item.Ref))
                                 MelvinixClass.InsertCustomCustomerJournal(item);
 
                         }
@@ -180,7 +181,7 @@ namespace AccImportExport.UserControls
                              rC1[i].Value.TextValue.Contains(":"))
                         {
                             var codeName = rC1[i].Value.TextValue.Split(new string[] { ":" }, StringSplitOptions.None);
-                            clientSupp = codeName[0].TrimStart();
+                            clientSupp = codeName[0].Trim();
                         }
 
                         if (rC1[i].Value.IsText &&
@@ -226,7 +227,9 @@ namespace AccImportExport.UserControls
                         if (rC1[i].Value.TextValue != null && rC1[i].Value.TextValue.Trim() == clientSupp.Trim())
                         {
                             SuppJournal item = new SuppJournal();
-                            item.JournalDate = DateTime.ParseExact(rC_1[i].Value.TextValue, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            // Column A holds the code here, so the date is read from the Date
+                            // column: a real date cell is used directly, text must be dd/MM/yyyy.
+                            item.JournalDate = rC_1[i].Value.IsDateTime ? rC_1[i].Value.DateTimeValue : DateTime.ParseExact(rC_1[i].Value.TextValue, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                             item.Code = rC_4[i].Value.IsNumeric ? rC_4[i].Value.NumericValue.ToString() : rC_4[i].Value.IsText ? rC_4[i].Value.TextValue : "";
                             item.Debit = rC_5[i].Value.IsNumeric ? rC_5[i].Value.NumericValue :
                                           rC_5[i].Value.IsText ? Convert.ToDouble(rC_5[i].Value.TextValue) : 0;
@@ -240,7 +243,8 @@ namespace AccImportExport.UserControls
                             // credit negative, 0 when both are zero.
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0;
 
-                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount)) continue;
+                            // The insert stores the code as the description, so the check reads it.
+                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Code, theAmount)) continue;
                             MelvinixClass.InsertCustomSupplierJournal(item);
 
                             // A row already journalled is skipped above, so its payables record
@@ -380,12 +384,12 @@ namespace AccImportExport.UserControls
                             Convert.ToInt32(rC1[i].Value.NumericValue).ToString() == clientSupp.Trim())
                         {
                             SuppJournal item = new SuppJournal();
-                            // A real date cell is used directly. Otherwise column A text must be
-                            // in exact dd/MM/yyyy form, or ParseExact throws.
+                            // The date is read from the Date column, as column A holds the code. A
+                            // real date cell is used directly. Otherwise the text must be in exact
+                            // dd/MM/yyyy form, or ParseExact throws.
                             item.JournalDate = rC_1[i].Value.IsDateTime ? rC_1[i].Value.DateTimeValue : DateTime.ParseExact(rC_1[i].Value.TextValue, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                             item.Code = rC_4[i].Value.IsNumeric ? rC_4[i].Value.NumericValue.ToString() : rC_4[i].Value.IsText ? rC_4[i].Value.TextValue : "";
-                            // Empty or non-numeric text throws here, as in the customer
-                            // numeric-code branch.
+                            // Empty or non-numeric text throws here.
                             item.Debit = rC_5[i].Value.IsNumeric ? rC_5[i].Value.NumericValue :
                                           rC_5[i].Value.IsText ? Convert.ToDouble(rC_5[i].Value.TextValue) : 0;
                             item.Credit = rC_6[i].Value.IsNumeric ? rC_6[i].Value.NumericValue :
@@ -397,7 +401,8 @@ namespace AccImportExport.UserControls
                             item.Reason = rC_12[i].Value.IsText ? rC_12[i].Value.TextValue : "";
                             double theAmount = item.Debit > 0 ? item.Debit : item.Credit > 0 ? item.Credit * -1 : 0; ;
 
-                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Ref, theAmount)) continue;
+                            // The insert stores the code as the description, so the check reads it.
+                            if (MelvinixClass.IsSupplierJournal(item.Supplier, item.Code, theAmount)) continue;
                             MelvinixClass.InsertCustomSupplierJournal(item);
 
 

@@ -188,28 +188,25 @@ namespace AccImportExport.UserControls
         }
 
         /// <summary>
-        /// The worksheet list is rebuilt after every open attempt, whether or not a new file was
-        /// loaded. If the dialog is cancelled, the list is simply rebound to the document already
-        /// shown.
+        /// The worksheet list is rebuilt after an open attempt. If the dialog is cancelled, the list
+        /// and the chosen sheet are left as they were.
         /// </summary>
         private void btnOpenFileInv_Click(object sender, EventArgs e)
         {
-            LoadExcelDocument();
-            PopulateSheetListBox();
+            if (LoadExcelDocument())
+                PopulateSheetListBox();
         }
 
         /// <summary>
-        /// Opens a file picker and loads the chosen file into the spreadsheet control. A cancelled
-        /// dialog leaves FileName empty, so cancelling shows the error message rather than loading
-        /// anything. The dialog result itself is not checked, so the empty-name test is the only
-        /// guard.
+        /// Opens a file picker and loads the chosen file into the spreadsheet control. Returns false
+        /// when the dialog is cancelled, with nothing loaded and no message.
         /// </summary>
-        public void LoadExcelDocument()
+        public bool LoadExcelDocument()
         {
             using (var openFile = new OpenFileDialog())
             {
                 // The dialog is disposed by the using block once the file name has been read.
-                openFile.ShowDialog();
+                if (openFile.ShowDialog() != DialogResult.OK) return false;
                 if (String.IsNullOrEmpty(openFile.FileName) == false)
                 {
                     // Loading replaces the whole workbook in the control. Any sheet selection or
@@ -221,6 +218,7 @@ namespace AccImportExport.UserControls
                     DevExpress.XtraEditors.XtraMessageBox.Show("Error Loading Document");
                 }
             }
+            return true;
         }
 
         /// <summary>
