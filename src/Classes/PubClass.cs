@@ -1,6 +1,7 @@
 namespace ferox
 {
     using System.Collections.Generic;
+    using System.ComponentModel;
     using System.Configuration;
     using System.Linq;
     using FeroxAccount.Classes.TaxTypes;
@@ -22,6 +23,13 @@ namespace ferox
                     return dc.TaxTypes.ToList();
                 }
             }
+        }
+
+        // Run when an import worker has finished: its result is the number of records it could not
+        // import, and the user is told when there were any.
+        public static void ReportFailures(RunWorkerCompletedEventArgs e)
+        {
+            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
         }
     }
 }

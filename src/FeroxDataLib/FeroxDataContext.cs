@@ -39,6 +39,13 @@ namespace FeroxDataLib
         public Table<InvoiceSerial> InvoiceSerials => GetTable<InvoiceSerial>();
         public Table<PoolNumber> PoolNumbers => GetTable<PoolNumber>();
         public Table<FeroxAccount.Classes.TaxTypes.TaxType> TaxTypes => GetTable<FeroxAccount.Classes.TaxTypes.TaxType>();
+
+        // Drops the inserts still pending, such as one whose SubmitChanges failed, so that the next
+        // SubmitChanges does not try them again.
+        public void DiscardPendingInserts()
+        {
+            foreach (object o in GetChangeSet().Inserts) GetTable(o.GetType()).DeleteOnSubmit(o);
+        }
     }
 
     /// <summary>A debtor account in the books.</summary>

@@ -64,7 +64,7 @@ namespace AccImportExport.UserControls
 				default:
 					break;
 			}
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
         #region Inventory
@@ -188,7 +188,7 @@ namespace AccImportExport.UserControls
 			progressPanel1.Visible = false;
 
 			bsInventoryCustom.DataSource = InventoryList;
-			if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			ferox.PubClass.ReportFailures(e);
 		}
         #endregion
         #region CustomerSupplierSelectionEvents
@@ -356,7 +356,7 @@ namespace AccImportExport.UserControls
             progressPanel3.Visible = false;
 
             bsCustomerCustomList.DataSource = CustomerList;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
         #region Supplier
@@ -465,7 +465,7 @@ namespace AccImportExport.UserControls
             progressPanel4.Visible = false;
 
             bsSupplierCustomList.DataSource = SupplierList;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
     }

@@ -635,7 +635,7 @@ namespace AccImportExport.UserControls
                             // The row is counted as not imported, and its failed insert is dropped
                             // so that it is not retried by the next row's submit.
                             res++;
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                         }
                     }
 
@@ -667,7 +667,7 @@ namespace AccImportExport.UserControls
         {
             btnEARSImport.Enabled = true;
             ppCust.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
 
@@ -879,7 +879,7 @@ namespace AccImportExport.UserControls
                             // row's submit.
                             res++;
                             if (FDB.Transaction != null) { FDB.Transaction.Rollback(); FDB.Transaction = null; }
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                         }
                     }
                     FDB.Connection.Close();
@@ -912,7 +912,7 @@ namespace AccImportExport.UserControls
         {
             btnEARSImport.Enabled = true;
             ppFirearms.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
     }
 

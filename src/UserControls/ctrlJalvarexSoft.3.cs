@@ -184,7 +184,7 @@ namespace AccImportExport.UserControls
                         {
                             // The row's inserts that did not go through are dropped, so the next
                             // row's submit does not retry them.
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                             result++;
                         }
                     }
@@ -209,7 +209,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppFirearms.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
         /// <summary>
@@ -361,7 +361,7 @@ namespace AccImportExport.UserControls
                         {
                             // The row's inserts that did not go through are dropped, so the next
                             // row's submit does not retry them.
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                             result++;
                         }
                     }
@@ -385,7 +385,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCustCredits.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
 
@@ -553,7 +553,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCustJournals.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
 

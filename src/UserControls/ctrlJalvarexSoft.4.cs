@@ -267,7 +267,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             this.ppGRV.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
         #region Supplier
@@ -533,7 +533,7 @@ namespace AccImportExport.UserControls
                             // The failed supplier is counted for the message shown when the run
                             // ends, and its pending insert is dropped so later saves do not retry it.
                             result++;
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                         }
                     }
                 }
@@ -557,7 +557,7 @@ namespace AccImportExport.UserControls
         {
             this.btnImportInvoice.Enabled = true;
             this.ppSuppliers.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         #endregion
 

@@ -235,7 +235,7 @@ namespace AccImportExport.UserControls
                             // The row is skipped but counted, and its pending insert is dropped so
                             // the next rows' saves do not retry it.
                             iCount++;
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                         }
                     }
                 }
@@ -264,7 +264,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCust.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
         /// <summary>
@@ -467,7 +467,7 @@ namespace AccImportExport.UserControls
                             // The item is skipped but counted, and its pending insert is dropped so
                             // the next items' saves do not retry it.
                             iCount++;
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                         }
                     }
                 }
@@ -550,7 +550,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppStock.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
         /// <summary>
@@ -657,7 +657,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppDebitNotes.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) DevExpress.XtraEditors.XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
         /// <summary>

@@ -354,7 +354,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             progressPanel1.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
         
         private void acePayments_Click(object sender, EventArgs e)
@@ -472,7 +472,7 @@ namespace AccImportExport.UserControls
                         }
                         catch (Exception)
                         {
-                            foreach (object o in FDB.GetChangeSet().Inserts) FDB.GetTable(o.GetType()).DeleteOnSubmit(o);
+                            FDB.DiscardPendingInserts();
                             counter++;
                         }
                     }
@@ -496,7 +496,7 @@ namespace AccImportExport.UserControls
         {
             btnImportInvoice.Enabled = true;
             ppCashReceipts.Visible = false;
-            if (!e.Cancelled && (long)e.Result > 0) XtraMessageBox.Show(e.Result + " record(s) could not be imported.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ferox.PubClass.ReportFailures(e);
         }
 
         private void aceFASoldNotDisp_Click(object sender, EventArgs e)
